@@ -156,7 +156,7 @@ namespace BelvaTec
 
         //------------------------------
 
-        InstallModule((int)TInstallModule.imOfficeExcel, val, tmpAdin);
+        UnInstallModule((int)TInstallModule.imOfficeExcel, val, tmpAdin);
 
         // Removes the registry entry whatever the delete result was, so a file that fails to
         // delete is no longer tracked.

@@ -99,7 +99,7 @@ namespace BelvaTec
  
         //------------------------------
 
-        InstallModule((int)TInstallModule.imOfficePowerPoint, val, tmpAdin);
+        UnInstallModule((int)TInstallModule.imOfficePowerPoint, val, tmpAdin);
 
         AdinDelete(val);
       }
