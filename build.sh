@@ -30,13 +30,12 @@ CONFIG
 mono_config
 
 if [ "${1:-}" = test ]; then
-  xunit="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
   MONO_REGISTRY_PATH=$(mktemp -d) HOME=$(mktemp -d)
   export MONO_REGISTRY_PATH HOME MONO_IOMAP=all
   mono_config
-  xvfb-run -a mono "$xunit" bin/tests/Tests.dll -parallel none | tee bin/tests/result.txt
+  xvfb-run -a mono bin/xunit.console.exe bin/Tests.dll -noappdomain -noshadow -parallel none | tee bin/test-result.txt
   # The runner's summary, also as the plain closing line "N passed, N failed".
-  sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' bin/tests/result.txt |
+  sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' bin/test-result.txt |
     { read -r total errors failed skipped; echo "$((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"
       [ "$((errors + failed))" = 0 ] && [ "$total" -gt 0 ]; }
 fi

@@ -46,6 +46,7 @@ static void key_dir(char *out, size_t n, unsigned root, const char *key)
         snprintf(out, n, "%s/%s", env ? env : "/etc/mono/registry",
                  root == HKEY_CLASSES_ROOT ? "ClassesRoot" : "LocalMachine");
     len = strlen(out);
+    out[len++] = '/';
     for (; *key && len + 2 < n; key++) {
         char c = *key == '\\' ? '/' : (char)tolower((unsigned char)*key);
         if (c == '/' && out[len - 1] == '/')

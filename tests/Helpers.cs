@@ -11,7 +11,7 @@ namespace Tests
     /// </summary>
     static class Helpers
     {
-        public static readonly string BinDir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ".."));
+        public static readonly string BinDir = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory);
 
         public static string NewTempDir()
         {
