@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Microsoft.Win32;
 
 namespace Tests
@@ -11,6 +15,10 @@ namespace Tests
     /// </summary>
     static class Helpers
     {
+        /// <summary>The stand-in's default driver key (SPD_DRIVER_KEY is not set in the tests).</summary>
+        public const string DriverKey = "SybeNoPDF";
+        public const string Printers = @"SYSTEM\CurrentControlSet\Control\Print\Printers";
+
         public static readonly string BinDir = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory);
 
         public static string NewTempDir()
@@ -40,6 +48,56 @@ namespace Tests
                 }
                 return (process.ExitCode, output + error.Result);
             }
+        }
+
+        /// <summary>Calls a program's Main in this process, where Application.ExecutablePath is in bin/.</summary>
+        public static int Main(string program, string type, params string[] args)
+        {
+            MethodInfo main = Assembly.LoadFrom(Path.Combine(BinDir, program)).GetType(type)
+                .GetMethod("Main", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            return main.Invoke(null, new object[] { args }) is int code ? code : 0;
+        }
+
+        /// <summary>
+        /// Runs action while a timer answers each window that it opens: a message box is recorded by
+        /// its text and closed, any other form is handed to answer.
+        /// </summary>
+        public static List<string> WithWindows(Action action, Action<Form> answer = null)
+        {
+            var messages = new List<string>();
+            var seen = new HashSet<Form>();
+            FieldInfo text = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
+                .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!form.Visible || !seen.Add(form))
+                            continue;
+                        if (text.DeclaringType.IsInstanceOfType(form))
+                        {
+                            messages.Add((string)text.GetValue(form));
+                            form.Close();
+                        }
+                        else
+                        {
+                            answer?.Invoke(form);
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return messages;
+        }
+
+        public static void AddPrinter(string name, string port, string driver)
+        {
+            Set(Registry.LocalMachine, Printers + "\\" + name, "Name", name);
+            Set(Registry.LocalMachine, Printers + "\\" + name, "Port", port);
+            Set(Registry.LocalMachine, Printers + "\\" + name, "Printer Driver", driver);
         }
 
         public static void Set(RegistryKey root, string key, string name, object value)
