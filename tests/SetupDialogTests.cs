@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using BelvaTec;
@@ -200,6 +203,28 @@ namespace Tests
                 holder.Join();
                 Assert.False(dialog);
             }
+        }
+
+        [Fact]
+        public void AccessDeniedShowsTheAdministratorMessage()
+        {
+            // The Word key stays open here with its value loaded, while a folder where its
+            // values.xml belongs makes Mono's registry deny the dialog's write.
+            string values = Path.Combine(Environment.GetEnvironmentVariable("HOME"), ".mono", "registry", "CurrentUser",
+                                         string.Format(AddIn, "Word").ToLowerInvariant().Replace('\\', '/'), "values.xml");
+            List<string> messages;
+            using (var word = Registry.CurrentUser.CreateSubKey(string.Format(AddIn, "Word")))
+            {
+                word.SetValue("LoadBehavior", 3);
+                word.Flush();
+                File.Delete(values);
+                Directory.CreateDirectory(values);
+
+                messages = WithWindows(() => WelveVel(":setup"), form => ((BelvaTecForm)form).AcceptButton.PerformClick());
+
+                Directory.Delete(values);
+            }
+            Assert.Equal(new[] { "You need Administrator rights to change the SybeNo setting." }, messages);
         }
     }
 }
