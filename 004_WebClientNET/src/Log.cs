@@ -81,7 +81,7 @@ namespace WebClientNET
                 if (LogNETFlag <= 0)
                 {
                     string commonAppData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData);
-                    System.IO.Directory.CreateDirectory(commonAppData);
+                    System.IO.Directory.CreateDirectory(commonAppData + @"\CybeTo\SybeNo Viewer\log");
 
                     // The format string yields names such as NET20240131.log, giving one file per
                     // day that all calls append to.
