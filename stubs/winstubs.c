@@ -334,7 +334,7 @@ static int put_office(char *buffer, int maxSize, const char *s)
 int CheckVersions(int modIndex, char *buffer, int maxSize)
 {
     char key[1024], list[4096] = "";
-    int i, count, ret;
+    int i, count;
     char **versions = reg_subkeys(HKEY_LOCAL_MACHINE, OFFICE_KEY, &count);
     for (i = 0; i < count; i++) {
         snprintf(key, sizeof key, OFFICE_KEY "%s\\%s\\InstallRoot", versions[i], office_app(modIndex));
@@ -345,8 +345,7 @@ int CheckVersions(int modIndex, char *buffer, int maxSize)
         }
     }
     free_names(versions, count);
-    ret = put_office(buffer, maxSize, list);
-    return ret;
+    return put_office(buffer, maxSize, list);
 }
 
 int GetInstallDir(int modIndex, const char *version, char *buffer, int maxSize)
