@@ -12,7 +12,7 @@ namespace Tests
     public class PrintTests
     {
         const string TimeStamp = @"Software\CybeTo\" + DriverKey + @"\AmanoTimestamp";
-        const string NotPrintTo = "4098", GetPrinterInfoFailed = "4097";
+        const int NotPrintTo = 4098, GetPrinterInfoFailed = 4097;
 
         static System.Collections.Generic.List<string> WelveVel(params string[] args) =>
             WithWindows(() => Main("WelveVel.exe", "WelveVel.Program", args));
@@ -76,11 +76,11 @@ namespace Tests
             Assert.Equal(0, main.GetPrinterInfo("Picture Printer"));
             Assert.Equal(1801, Assert.Throws<Win32Exception>(() => main.GetPrinterInfo("No Such Printer")).NativeErrorCode);
             // On Mono the printto verb cannot run, so the picture fails at PrintMain's Process.Start.
-            Assert.Equal(int.Parse(GetPrinterInfoFailed), main.printSybeNo(Png()));
-            Assert.Equal(int.Parse(NotPrintTo), main.printSybeNo(NewFile("notes.txt", (byte)'h', (byte)'i')));
+            Assert.Equal(GetPrinterInfoFailed, main.printSybeNo(Png()));
+            Assert.Equal(NotPrintTo, main.printSybeNo(NewFile("notes.txt", (byte)'h', (byte)'i')));
 
             Set(Registry.CurrentUser, TimeStamp, "PrinterName", "No Such Printer");
-            Assert.Equal(int.Parse(GetPrinterInfoFailed), main.printSybeNo(Png()));
+            Assert.Equal(GetPrinterInfoFailed, main.printSybeNo(Png()));
             Assert.Equal(new[] { "Failed to dispose" }, WelveVel(Png()));
         }
 
