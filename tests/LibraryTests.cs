@@ -39,19 +39,24 @@ namespace Tests
             LogLevel("2");
             var launcher = new SybeNoLauncher();
             Guid iid = Guid.Empty;
+            // A page's script calls it late-bound, so the runtime library is the caller.
+            Action<string> open = launcher.MossOWSSKYPDFDocOpen;
 
-            launcher.MossOWSSKYPDFDocOpen("http://localhost/a \"quoted\" name.pdf");
+            open.DynamicInvoke("/etc/hosts");
+            open.DynamicInvoke("http://localhost/a \"quoted\" name.pdf");
             launcher.GetInterfaceSafetyOptions(ref iid, out int supported, out int enabled);
+            long set = launcher.SetInterfaceSafetyOptions(ref iid, 1, 1), unsupported = launcher.SetInterfaceSafetyOptions(ref iid, 4, 4);
+            launcher.GetInterfaceSafetyOptions(ref iid, out supported, out int asked);
 
             for (int i = 0; i < 100 && !File.Exists(viewerLog); i++)
                 Thread.Sleep(100);
             Assert.Equal(new[] { "http://localhost/a %22quoted%22 name.pdf" }, File.ReadAllLines(viewerLog));
-            Assert.Equal(3, supported);
-            Assert.Equal(3, enabled);
+            Assert.Equal(new long[] { 3, 0, 0, unchecked((int)0x80004005), 1 }, new long[] { supported, enabled, set, unsupported, asked });
             string[] lines = File.ReadAllLines(SkyLogFile);
-            Assert.Equal(4, lines.Length);
+            Assert.Equal(9, lines.Length);
             Assert.Contains("OWSSKYPDF::MossOWSSKYPDFDocOpen\t\tINFO\t  [ENTER]", lines[0]);
-            Assert.EndsWith("[LEAVE]", lines[3]);
+            Assert.Contains("\tERROR\tURL is not http or https: /etc/hosts", lines[3]);
+            Assert.EndsWith("[LEAVE]", lines[8]);
         }
 
         [Fact]

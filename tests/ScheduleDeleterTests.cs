@@ -30,7 +30,7 @@ namespace Tests
             Set(Registry.LocalMachine, Deleter, "3", "/proc/version");
             Run("WelveVelScheduleDeleter.exe");
             Assert.Equal("/proc/version", Get(Registry.LocalMachine, Deleter, "3"));
-            Assert.Equal("WelveVelScheduleDeleter.exe", Get(Registry.LocalMachine, RunOnce, "WelveVelScheduleDeleter"));
+            Assert.Equal("\"" + Path.Combine(BinDir, "WelveVelScheduleDeleter.exe") + "\"", Get(Registry.LocalMachine, RunOnce, "WelveVelScheduleDeleter"));
             DeleteKey(Registry.LocalMachine, Deleter);
         }
     }

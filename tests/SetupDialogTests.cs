@@ -178,6 +178,19 @@ namespace Tests
             Assert.Equal(new object[] { null, null, null }, LoadBehaviors(Registry.CurrentUser));
             Assert.Equal(new object[] { null, null, null }, LoadBehaviors(Registry.LocalMachine));
             Assert.False(new BelvaTecRegistry().checkShellExt());
+
+            // On one instance, an install after the uninstall shows the dialog and adds again.
+            var setup = new BelvaTec.BelvaTec();
+            setup.UnInstallAllWelveVelPro();
+            bool shown = false;
+            WithWindows(() => setup.InstallOfficeCom(BinDir, null, false, 0, false, false, false, false, false, false, false), form =>
+            {
+                shown = true;
+                ((BelvaTecForm)form).chkWord.Checked = true;
+                ((BelvaTecForm)form).AcceptButton.PerformClick();
+            });
+            Assert.True(shown);
+            Assert.Equal(new object[] { 3, 2, 2 }, LoadBehaviors(Registry.CurrentUser));
         }
 
         [Fact]

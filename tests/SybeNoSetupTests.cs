@@ -53,6 +53,24 @@ namespace Tests
         }
 
         [Fact]
+        public void OfficeTargetsWithNoOfficeOrNoRecordChangeNothing()
+        {
+            string from = NewTempDir();
+            File.WriteAllText(Path.Combine(from, "WelveVelWord.dot"), "dot");
+            File.WriteAllText(Path.Combine(from, "WelveVelExcel.xla"), "xla");
+            DeleteKey(Registry.LocalMachine, Office);
+            foreach (string app in new[] { "Word", "Excel", "PowerPoint" })
+                DeleteKey(Registry.LocalMachine, @"SOFTWARE\CybeTo\" + DriverKey + @"\Office" + app);
+
+            var remove = Run("SybeNoSetup.exe", "-r", "word", "-r", "excel", "-r", "powerpoint");
+            var install = Run("SybeNoSetup.exe", "-i", "word", "-i", "excel", "-i", "powerpoint", "-f", from, "-t", NewTempDir());
+
+            Assert.Equal(0, remove.code);
+            Assert.Equal(0, install.code);
+            Assert.Equal(3, Count(Run("SybeNoSetup.exe", "-s").output, "  Adin file count is 0"));
+        }
+
+        [Fact]
         public void HelpErrorTextPrinterDriverAndBadArguments()
         {
             Assert.Contains("Usage : SybeNoSetup [option]...", Run("SybeNoSetup.exe", "-h").output);

@@ -76,16 +76,18 @@ namespace WebClientNET
 
                 string dataPath = "";
                 string ndataPath = "";
-                // A flag of 0 or below sends output to the common application data folder, and a
-                // flag of 1 or above sends it to the folder part of the SDK log path.
+                // A flag of 0 or below sends output to the common application data folder, or to
+                // the folder part of logpath when that is set, and a flag of 1 or above sends it
+                // to the folder part of the SDK log path.
                 if (LogNETFlag <= 0)
                 {
                     string commonAppData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData);
-                    System.IO.Directory.CreateDirectory(commonAppData + @"\CybeTo\SybeNo Viewer\log");
+                    string logDir = String.IsNullOrEmpty(LogPath) ? commonAppData + @"\CybeTo\SybeNo Viewer\log" : Path.GetDirectoryName(LogPath);
+                    System.IO.Directory.CreateDirectory(logDir);
 
                     // The format string yields names such as NET20240131.log, giving one file per
                     // day that all calls append to.
-                    dataPath = commonAppData + @"\CybeTo\SybeNo Viewer\log\" + dt.ToString("NETyyyyMMdd") + ".log";
+                    dataPath = logDir + @"\" + dt.ToString("NETyyyyMMdd") + ".log";
                 }
                 else
                 {
@@ -167,9 +169,11 @@ namespace WebClientNET
                 valLogPath = "";
             }
 
-            // A value that is not numeric throws here, leaving LogLevel unchanged; in the trace
-            // path that exception reaches the caller.
-            LogLevel =  System.Convert.ToInt32(valLogLevel);
+            // A value that is not numeric counts as -1, the same as a missing value.
+            if (!int.TryParse(valLogLevel, out LogLevel))
+            {
+                LogLevel = -1;
+            }
             LogPath = valLogPath;
 
         }
@@ -197,8 +201,12 @@ namespace WebClientNET
                 valLogNETPath = "";
             }
 
-            // The flag decides the output folder as well as whether tracing is on.
-            LogNETFlag = System.Convert.ToInt32(valLogNETFlag);
+            // The flag decides the output folder as well as whether tracing is on. A value that is
+            // not numeric counts as -1, the same as a missing value.
+            if (!int.TryParse(valLogNETFlag, out LogNETFlag))
+            {
+                LogNETFlag = -1;
+            }
             LogNETPath = valLogNETPath; 
         }
 

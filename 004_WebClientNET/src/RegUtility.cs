@@ -98,11 +98,11 @@ namespace WebClientNET
 
         public static void Close()
         {
-            // The handle is not reset after closing, so a later Close without a successful open
-            // closes the old handle again.
+            // The handle is reset after closing, so a second Close does nothing.
             if (hKey != 0)
             {
                 RegCloseKey(hKey);
+                hKey = 0;
             }
         }
     }

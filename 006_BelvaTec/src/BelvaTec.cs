@@ -189,8 +189,8 @@ namespace BelvaTec
           case PARAMETER_R:
           case PARAMETER_REMOVE:
             // A repeated -i or -r for the same target overwrites the earlier flag, so the last one
-            // wins.
-            retVal = AnalyzeInstallModule(args[i], args[i + 1]);
+            // wins. With no target after it, the empty target is reported as not found.
+            retVal = AnalyzeInstallModule(args[i], (i + 1 < args.Length) ? args[i + 1] : "");
             i = i + 1;
             if (retVal != 0)
             {

@@ -43,7 +43,8 @@ namespace BelvaTec
 
         Console.WriteLine("Excel versions are [{0}]", versions);
 
-        string[] tmpVersions = versions.Split(',');
+        // An empty list (no Excel installed) gives no version at all.
+        string[] tmpVersions = versions.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
         foreach (string verStr in tmpVersions)
         {
           // Only the result for the last version is returned. Failures for earlier versions are
@@ -54,14 +55,16 @@ namespace BelvaTec
       catch (Exception ex)
       {
         Console.WriteLine(ex.Message);
+        retVal = ERROR;
       }
       finally
       {
         System.Runtime.InteropServices.Marshal.FreeHGlobal(buffer);
       }
 
-      // Set even if an exception was caught above.
-      Installed = true;
+      // Set only when the install above succeeded.
+      if (retVal == SUCCESS)
+        Installed = true;
 
       Console.WriteLine("Excel addin install done.");
 
@@ -87,7 +90,7 @@ namespace BelvaTec
         GetInstallDir((int)TInstallModule.imOfficeExcel, ver, buffer1, buflen);
         installDir = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(buffer1, buflen - 1);
 
-        Console.WriteLine("Excel {0} installDir is [{1}]", buffer, installDir);
+        Console.WriteLine("Excel {0} installDir is [{1}]", ver, installDir);
 
         tmpInstallDir = Utilitys.CheckEndsWith(installDir , "\\");
 
@@ -109,6 +112,7 @@ namespace BelvaTec
       catch (Exception ex)
       {
         Console.WriteLine(ex.Message);
+        retVal = ERROR;
       }
       finally
       {
@@ -126,10 +130,13 @@ namespace BelvaTec
 
       Console.WriteLine("WelveVelExcel.xla search.");
 
-      // Each value name under AdinFile is a version and its data is the add-in path.
-      string[] keys = Adins();
+      // Each value name under AdinFile is a version and its data is the add-in path. With no
+      // AdinFile key there is nothing to remove.
+      string[] keys = Adins() ?? new string[0];
       foreach (string val in keys)
       {
+        // Each version reports its own result; one with no rooted path deletes nothing.
+        retVal = SUCCESS;
         string tmpAdin = GetAdinFile(val);
 
         Console.WriteLine("{0} deleting... ", tmpAdin);
@@ -179,7 +186,7 @@ namespace BelvaTec
       {
         Console.WriteLine("installed.");
 
-        string[] adinFiles = Adins();
+        string[] adinFiles = Adins() ?? new string[0];
         Console.WriteLine("  Adin file count is {0}", adinFiles.Length);
 
         foreach (string val in adinFiles)

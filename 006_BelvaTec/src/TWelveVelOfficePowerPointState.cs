@@ -39,23 +39,27 @@ namespace BelvaTec
 
         Console.WriteLine("PowerPoint versions are [{0}]", versions);
 
-        string[] tmpVersions = versions.Split(',');
+        // An empty list (no PowerPoint installed) gives no version at all.
+        string[] tmpVersions = versions.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
         foreach (string verStr in tmpVersions)
         {
-          // Only the last version's result is kept. This helper always returns SUCCESS.
+          // Only the last version's result is kept.
           retVal = officeAdinInstall(fromDirectory, toDirectory, verStr, versions);
         }
       }
       catch (Exception ex)
       {
         Console.WriteLine(ex.Message);
+        retVal = ERROR;
       }
       finally
       {
         System.Runtime.InteropServices.Marshal.FreeHGlobal(buffer);
       }
 
-      Installed = true;
+      // Set only when the install above succeeded.
+      if (retVal == SUCCESS)
+        Installed = true;
 
       Console.WriteLine("PowerPoint addin install done.");
 
@@ -78,6 +82,7 @@ namespace BelvaTec
       catch (Exception ex)
       {
         Console.WriteLine(ex.Message);
+        retVal = ERROR;
       }
 
       return retVal;
@@ -91,7 +96,8 @@ namespace BelvaTec
 
       Console.WriteLine("WelveVelPP.ppa search.");
 
-      string[] keys = Adins();
+      // With no AdinFile key there is nothing to remove.
+      string[] keys = Adins() ?? new string[0];
       // No file is deleted here. The registration call is made and the registry entry is dropped.
       foreach (string val in keys)
       {
@@ -119,7 +125,7 @@ namespace BelvaTec
       {
         Console.WriteLine("installed.");
 
-        string[] adinFiles = Adins();
+        string[] adinFiles = Adins() ?? new string[0];
         Console.WriteLine("  Adin file count is {0}", adinFiles.Length);
 
         foreach (string val in adinFiles)

@@ -37,7 +37,8 @@ namespace BelvaTec
 
         Console.WriteLine("Word versions are [{0}]", versions);
 
-        foreach (string verStr in versions.Split(','))
+        // An empty list (no Word installed) gives no version at all.
+        foreach (string verStr in versions.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
         {
           retVal = officeAdinInstall(fromDirectory, verStr);
         }
@@ -45,13 +46,16 @@ namespace BelvaTec
       catch (Exception ex)
       {
         Console.WriteLine(ex.Message);
+        retVal = ERROR;
       }
       finally
       {
         System.Runtime.InteropServices.Marshal.FreeHGlobal(buffer);
       }
 
-      Installed = true;
+      // Set only when the install above succeeded.
+      if (retVal == SUCCESS)
+        Installed = true;
 
       Console.WriteLine("Word addin install done.");
 
@@ -87,6 +91,7 @@ namespace BelvaTec
       catch (Exception ex)
       {
         Console.WriteLine(ex.Message);
+        retVal = ERROR;
       }
       finally
       {
@@ -104,8 +109,11 @@ namespace BelvaTec
 
       Console.WriteLine(WORD_ADIN + " search.");
 
-      foreach (string val in Adins())
+      // With no AdinFile key there is nothing to remove.
+      foreach (string val in Adins() ?? new string[0])
       {
+        // Each version reports its own result; one with no rooted path deletes nothing.
+        retVal = SUCCESS;
         string tmpAdin = GetAdinFile(val);
 
         Console.WriteLine("{0} deleting... ", tmpAdin);
@@ -148,7 +156,7 @@ namespace BelvaTec
       {
         Console.WriteLine("installed.");
 
-        string[] adinFiles = Adins();
+        string[] adinFiles = Adins() ?? new string[0];
         Console.WriteLine("  Adin file count is {0}", adinFiles.Length);
 
         foreach (string val in adinFiles)

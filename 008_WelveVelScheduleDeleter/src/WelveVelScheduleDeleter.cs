@@ -114,8 +114,9 @@ namespace WelveVelScheduleDeleter
 				//registry key not found
 				if ( null == rk ) return;
 				// Adds a RunOnce value so the tool runs once more, leaving failed entries in place
-				// for the retry.
-				rk.SetValue( WELVEVEL_SCHEDULE_DELETER, APPLICATION_NAME );
+				// for the retry. It holds the full path, quoted, since startup runs it from no
+				// particular folder.
+				rk.SetValue( WELVEVEL_SCHEDULE_DELETER, "\"" + Path.Combine( AppDomain.CurrentDomain.BaseDirectory, APPLICATION_NAME ) + "\"" );
 			}
 		}
 	}

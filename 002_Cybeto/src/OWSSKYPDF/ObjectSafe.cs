@@ -9,15 +9,18 @@ namespace OWSSKYPDF {
 	public class IObjectSafetyImpl : IObjectSafety
 	{
 
-		private ObjectSafetyOptions m_options =
+		private const ObjectSafetyOptions m_supported =
 			ObjectSafetyOptions.INTERFACESAFE_FOR_UNTRUSTED_CALLER
 			| ObjectSafetyOptions.INTERFACESAFE_FOR_UNTRUSTED_DATA;
+
+		// Only the options that the container asks for through SetInterfaceSafetyOptions are enabled.
+		private ObjectSafetyOptions m_options = 0;
 
 		public long GetInterfaceSafetyOptions(ref Guid iid,
 			out int pdwSupportedOptions,
 			out int pdwEnabledOptions)
 		{
-			pdwSupportedOptions = (int)m_options;
+			pdwSupportedOptions = (int)m_supported;
 			pdwEnabledOptions = (int)m_options;
 
 			return 0;
@@ -26,6 +29,13 @@ namespace OWSSKYPDF {
 		public long SetInterfaceSafetyOptions(ref Guid iid, int dwOptionSetMask,
 			int dwEnabledOptions)
 		{
+			// A request for an option that is not supported fails with E_FAIL.
+			if ((dwOptionSetMask & ~(int)m_supported) != 0)
+			{
+				return unchecked((int)0x80004005);
+			}
+
+			m_options = (ObjectSafetyOptions)(((int)m_options & ~dwOptionSetMask) | (dwEnabledOptions & dwOptionSetMask));
 			return 0;
 		}
 	};

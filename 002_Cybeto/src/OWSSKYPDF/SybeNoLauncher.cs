@@ -27,9 +27,19 @@ namespace OWSSKYPDF
 			log.Enter();
 
 			// SybeNoModuleの参照を利用する
-			String toolsPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetCallingAssembly().Location);
+			String toolsPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 			log.Trace("起動exe：" + toolsPath + SKYTOOLS_NAME);
 			log.Trace("ファイル：" + url);
+
+			// Only a web address is handed to the viewer, so a page cannot have it open a local or
+			// network file.
+			Uri uri;
+			if (!Uri.TryCreate(url, UriKind.Absolute, out uri) || (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps))
+			{
+				log.Error("URL is not http or https: " + url);
+				log.Leave();
+				return;
+			}
 
 			try
 			{

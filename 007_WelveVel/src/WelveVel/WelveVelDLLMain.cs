@@ -33,6 +33,11 @@ namespace WelveVel
 
         private const string SYBENO = "SybeNo";
 
+        /// <summary>
+        /// How long PrintMain waits for the printto handler, which may stay open after printing.
+        /// </summary>
+        private const int PRINTTO_WAIT_MS = 60000;
+
         //ドライバ名称取得
         [DllImport("winspool.drv", EntryPoint = "OpenPrinter", SetLastError = true, CharSet = CharSet.Auto)]
         static extern Boolean OpenPrinter(String pPrinterName, out IntPtr hPrinter, IntPtr pDefault);
@@ -165,6 +170,7 @@ namespace WelveVel
                 {
                     retValue = false;
                 }
+                pro.Dispose();
             }
             catch (Exception)
             {
@@ -209,20 +215,24 @@ namespace WelveVel
             string printer = "";
             printer = printerInfo2.pPrinterName;
             string portName = printerInfo2.pPortName;
-            string driverPath = driverInfo2.pDriverPath;
+            string driverName = driverInfo2.pName;
 
             // The shell runs the handler registered for the extension's printto verb, passing
-            // printer, driver path and port in the order that handler receives them.
+            // printer, driver name and port in the order that handler receives them.
             Process process = new Process();
             process.StartInfo.FileName = fileName;
             process.StartInfo.Verb = "printto";
-            process.StartInfo.Arguments = String.Format("\"{0}\" \"{1}\" \"{2}\"", printer, driverPath, portName);
+            process.StartInfo.Arguments = String.Format("\"{0}\" \"{1}\" \"{2}\"", printer, driverName, portName);
             process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             process.StartInfo.CreateNoWindow = true;
-            process.Start();
             // Waits for the shell handler so the call returns only after the print has been handed
-            // off.
-            process.WaitForExit();
+            // off. A handler that was already running gives no process to wait for, and one that
+            // stays open is waited for at most PRINTTO_WAIT_MS.
+            if (process.Start())
+            {
+                process.WaitForExit(PRINTTO_WAIT_MS);
+            }
+            process.Dispose();
         }
 
         public int GetPrinterName(ref string printerName)

@@ -262,11 +262,11 @@ namespace commonCom
 			switch (PPType)
 			{
 				case PrinterPropertyType.Explorer:
-					sourceInfo.keyStr = @"Software\CybeTo\" + driverName + @"\\SkyAddIn";
+					sourceInfo.keyStr = @"Software\CybeTo\" + driverName + @"\SkyAddIn";
 					sourceInfo.nameStr = "PrinterName_Explorer";
 					break;
 				case PrinterPropertyType.AnamoTimeStamp:
-					sourceInfo.keyStr = @"Software\CybeTo\" + driverName + @"\\AmanoTimestamp";
+					sourceInfo.keyStr = @"Software\CybeTo\" + driverName + @"\AmanoTimestamp";
 					sourceInfo.nameStr = "PrinterName";
 					break;
 				default:

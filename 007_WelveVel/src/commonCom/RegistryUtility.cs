@@ -176,9 +176,8 @@ namespace commonCom
             try
             {
                 RegistryKey localmachine = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-                // The key is opened writable even for a read. Without write access the open throws
-                // and the method returns null.
-                using (var cr = localmachine.OpenSubKey(key, true))
+                // Opened read-only, so a user without write access can still read the value.
+                using (var cr = localmachine.OpenSubKey(key, false))
                 {
                     if (cr == null)
                     {
@@ -246,7 +245,7 @@ namespace commonCom
             try
             {
                 RegistryKey currentuthuser = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
-                using (var cr = currentuthuser.OpenSubKey(key, true))
+                using (var cr = currentuthuser.OpenSubKey(key, false))
                 {
                     if (cr == null)
                     {

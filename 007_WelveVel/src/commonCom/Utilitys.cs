@@ -38,6 +38,7 @@ namespace commonCom
         {
             Process process = System.Diagnostics.Process.Start(cmdPath, paramStr);
             process.WaitForExit();
+            process.Dispose();
         }
 
         public static void systemError(String msgText, String msgCaption)

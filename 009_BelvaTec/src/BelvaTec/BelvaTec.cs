@@ -15,10 +15,12 @@ namespace BelvaTec
 
         /// <summary>
         /// Interactive install; byInstaller is passed through here but the silent variants never
-        /// set it.
+        /// set it. An earlier uninstall or silent call on this instance does not carry over.
         /// </summary>
         public int InstallOfficeCom(string fromDir, string toDir, bool byInstaller, int iFormPdfSetup, bool shellExt, bool word, bool excel, bool ppt, bool FormWord, bool FormExcel, bool FormPpt)
         {
+            this.setupMain.setUninstallMode(false);
+            this.setupMain.setShowForm(true);
             this.setupMain.setFromDir(fromDir);
             this.setupMain.setToDir(toDir);
             this.setupMain.setByInstaller(byInstaller);
@@ -44,6 +46,7 @@ namespace BelvaTec
 
         public int InstallOfficeComSillent(string fromDir, string toDir, int iFormPdfSetup, bool shellExt, bool word, bool excel, bool ppt, bool FormWord, bool FormExcel, bool FormPpt)
         {
+            this.setupMain.setUninstallMode(false);
             this.setupMain.setFromDir(fromDir);
             this.setupMain.setToDir(toDir);
             this.setupMain.setFormPdfInstall(iFormPdfSetup);

@@ -26,8 +26,8 @@ namespace BelvaTec
         const uint SPI_SETKEYBOARDCUES = 0x100B;
         const uint SPIF_UPDATEINIFILE = 0x1;
         /// <summary>
-        /// Passing 3 combines these two flags. The keyboard cue change is saved to the user profile
-        /// and broadcast, so it outlives this dialog.
+        /// Neither flag is passed, so the keyboard cue change is not saved to the user profile or
+        /// broadcast; it lasts only until the user signs out.
         /// </summary>
         const uint SPIF_SENDWININICHANGE = 0x2;
 
@@ -96,7 +96,7 @@ namespace BelvaTec
             btnOk.Font = new Font("ＭＳ Ｐゴシック", 9);
 
             // アクセスキーの下線を常に表示する
-            SystemParametersInfo(SPI_SETKEYBOARDCUES, 0, true, 3);
+            SystemParametersInfo(SPI_SETKEYBOARDCUES, 0, true, 0);
 		}
 
 		/// <summary>

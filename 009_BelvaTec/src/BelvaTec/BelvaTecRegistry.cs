@@ -268,8 +268,8 @@ namespace BelvaTec
             }
             Object res = k.GetValue(VALUE_LOADBEHAVIOR);
             k.Close();
-            // Only exactly 3 counts as enabled.
-            if (((int)res) != 3)
+            // Only exactly 3 counts as enabled; a missing value does not.
+            if (res == null || ((int)res) != 3)
             {
                 return false;
             }

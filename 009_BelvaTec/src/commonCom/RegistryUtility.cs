@@ -173,9 +173,8 @@ namespace commonCom
             object value = null;
             try {
                 RegistryKey localKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-                // Opened writable although only read, so read access alone can fail here and
-                // return null.
-                using (RegistryKey key2 = localKey.OpenSubKey(key, true))
+                // Opened read-only, so read access alone is enough.
+                using (RegistryKey key2 = localKey.OpenSubKey(key, false))
                 {
                     if (key2 == null)
                     {
@@ -232,8 +231,8 @@ namespace commonCom
             object value = null;
             try {
                 RegistryKey localKey = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
-                // Also opened writable; a key readable but not writable yields null.
-                using (RegistryKey key2 = localKey.OpenSubKey(key, true))
+                // Also opened read-only.
+                using (RegistryKey key2 = localKey.OpenSubKey(key, false))
                 {
                     if (key2 == null)
                     {

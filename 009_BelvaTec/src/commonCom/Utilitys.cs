@@ -34,6 +34,7 @@ namespace commonCom {
             // Blocks the caller until the child process exits.
             Process child = System.Diagnostics.Process.Start(cmdPath, paramStr);
             child.WaitForExit();
+            child.Dispose();
         }
 
         /// <summary>

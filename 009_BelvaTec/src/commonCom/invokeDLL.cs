@@ -291,14 +291,13 @@ namespace commonCom
             switch (PPType)
             {
                 case PrinterPropertyType.Explorer:
-                    // The key has a doubled separator here, unlike ShowPrintProperty; kept as is
-                    // since the native side receives it verbatim.
-                    info.keyStr = "Software\\CybeTo\\" + driverName + "\\\\SkyAddIn";
+                    // The same key that ShowPrintProperty writes.
+                    info.keyStr = "Software\\CybeTo\\" + driverName + "\\SkyAddIn";
                     info.nameStr = "PrinterName_Explorer";
                     break;
 
                 case PrinterPropertyType.AnamoTimeStamp:
-                    info.keyStr = "Software\\CybeTo\\" + driverName + "\\\\AmanoTimestamp";
+                    info.keyStr = "Software\\CybeTo\\" + driverName + "\\AmanoTimestamp";
                     info.nameStr = "PrinterName";
                     break;
 

@@ -127,6 +127,7 @@ namespace Cybeto.SybeNo.Server
 			if (hKey != UIntPtr.Zero)
 			{
 				RegCloseKey(hKey);
+				hKey = UIntPtr.Zero;
 			}
 		}
 	}

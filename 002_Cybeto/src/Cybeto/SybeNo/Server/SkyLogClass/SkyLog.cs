@@ -107,6 +107,12 @@ namespace Cybeto.SybeNo.Server.SkyLogClass
 			logFilename = "OWSSKYPDF" + ( date_[0] ) + ( date_[1] ) + ".log";
 			logFilepath = System.Environment.GetFolderPath( Environment.SpecialFolder.CommonApplicationData ) + @"\CybeTo\SybeNo Viewer\log\" + logFilename;
 			logFolderpath = System.Environment.GetFolderPath( Environment.SpecialFolder.CommonApplicationData ) + @"\CybeTo\SybeNo Viewer\log";
+			// レジストリの logpath が設定されていれば、そのパスのフォルダに出力する
+			if ( !String.IsNullOrEmpty(LogPath) )
+			{
+				logFolderpath = Path.GetDirectoryName(LogPath);
+				logFilepath = logFolderpath + @"\" + logFilename;
+			}
 
 			// ログディレクトリが存在しない場合は作成する
 			if ( System.IO.Directory.Exists(logFolderpath) == false )
@@ -180,7 +186,11 @@ namespace Cybeto.SybeNo.Server.SkyLogClass
 				logpath_s = "";
 			}
 
-			LogLevel = Convert.ToInt32(loglevel_s);
+			// 数値でないログレベルは、未設定と同じ -1 とする
+			if (!int.TryParse(loglevel_s, out LogLevel))
+			{
+				LogLevel = -1;
+			}
 			LogPath = logpath_s;
 		}
 
