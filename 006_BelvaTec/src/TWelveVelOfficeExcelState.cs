@@ -130,9 +130,8 @@ namespace BelvaTec
 
       Console.WriteLine("WelveVelExcel.xla search.");
 
-      // Each value name under AdinFile is a version and its data is the add-in path. With no
-      // AdinFile key there is nothing to remove.
-      string[] keys = Adins() ?? new string[0];
+      // Each value name under AdinFile is a version and its data is the add-in path.
+      string[] keys = Adins();
       foreach (string val in keys)
       {
         // Each version reports its own result; one with no rooted path deletes nothing.
@@ -186,7 +185,7 @@ namespace BelvaTec
       {
         Console.WriteLine("installed.");
 
-        string[] adinFiles = Adins() ?? new string[0];
+        string[] adinFiles = Adins();
         Console.WriteLine("  Adin file count is {0}", adinFiles.Length);
 
         foreach (string val in adinFiles)

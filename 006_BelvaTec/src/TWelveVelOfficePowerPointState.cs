@@ -96,8 +96,7 @@ namespace BelvaTec
 
       Console.WriteLine("WelveVelPP.ppa search.");
 
-      // With no AdinFile key there is nothing to remove.
-      string[] keys = Adins() ?? new string[0];
+      string[] keys = Adins();
       // No file is deleted here. The registration call is made and the registry entry is dropped.
       foreach (string val in keys)
       {
@@ -125,7 +124,7 @@ namespace BelvaTec
       {
         Console.WriteLine("installed.");
 
-        string[] adinFiles = Adins() ?? new string[0];
+        string[] adinFiles = Adins();
         Console.WriteLine("  Adin file count is {0}", adinFiles.Length);
 
         foreach (string val in adinFiles)

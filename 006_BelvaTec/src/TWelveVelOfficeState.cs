@@ -28,16 +28,15 @@ namespace BelvaTec
 
     public int AdinCount()
     {
-      string[] adinFiles = Adins();
-      // Adins may return null, which is counted as zero add-ins.
-      if (adinFiles == null)
-        return 0;
-      return adinFiles.Length;
+      return Adins().Length;
     }
 
+    /// <summary>
+    /// With no AdinFile key (nothing recorded) this is an empty list.
+    /// </summary>
     public string[] Adins()
     {
-      return commonCom.RegistryUtility.LocalMachineGetValueNames(moduleKey + @"\AdinFile");
+      return commonCom.RegistryUtility.LocalMachineGetValueNames(moduleKey + @"\AdinFile") ?? new string[0];
     }
 
     public void AdinAdd(string key, string filePath)

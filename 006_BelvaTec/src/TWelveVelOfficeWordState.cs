@@ -109,8 +109,7 @@ namespace BelvaTec
 
       Console.WriteLine(WORD_ADIN + " search.");
 
-      // With no AdinFile key there is nothing to remove.
-      foreach (string val in Adins() ?? new string[0])
+      foreach (string val in Adins())
       {
         // Each version reports its own result; one with no rooted path deletes nothing.
         retVal = SUCCESS;
@@ -156,7 +155,7 @@ namespace BelvaTec
       {
         Console.WriteLine("installed.");
 
-        string[] adinFiles = Adins() ?? new string[0];
+        string[] adinFiles = Adins();
         Console.WriteLine("  Adin file count is {0}", adinFiles.Length);
 
         foreach (string val in adinFiles)
