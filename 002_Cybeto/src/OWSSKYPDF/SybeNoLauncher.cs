@@ -43,7 +43,7 @@ namespace OWSSKYPDF
 
 			try
 			{
-				Process.Start(toolsPath + SKYTOOLS_NAME, "\"" + (url ?? "").Replace("\"", "%22") + "\"");
+				Process.Start(toolsPath + SKYTOOLS_NAME, "\"" + url.Replace("\"", "%22") + "\"");
 			}
 			catch (ObjectDisposedException ex)
 			{

@@ -102,9 +102,9 @@ namespace Cybeto.SybeNo.Server.SkyLogClass
 			string logtext = "";
 
 			DateTime dateTime = DateTime.Now;
-			string[] date_ = dateTime.ToString("yyyy/MM/dd").Split('/');
+			string[] date = dateTime.ToString("yyyy/MM/dd").Split('/');
 
-			logFilename = "OWSSKYPDF" + ( date_[0] ) + ( date_[1] ) + ".log";
+			logFilename = "OWSSKYPDF" + ( date[0] ) + ( date[1] ) + ".log";
 			logFilepath = System.Environment.GetFolderPath( Environment.SpecialFolder.CommonApplicationData ) + @"\CybeTo\SybeNo Viewer\log\" + logFilename;
 			logFolderpath = System.Environment.GetFolderPath( Environment.SpecialFolder.CommonApplicationData ) + @"\CybeTo\SybeNo Viewer\log";
 			// レジストリの logpath が設定されていれば、そのパスのフォルダに出力する
