@@ -18,7 +18,6 @@ namespace WebClientNET
             {
                 m_baseRegKey = regKey;
             }
-            return;
         }
         #region 共通
         /// <summary>

@@ -15,11 +15,8 @@ namespace WebClientNET
         [DllImport("advapi32.dll", SetLastError = true)] private static extern int RegCloseKey(nuint hKey);
         #endregion
 
-        /// <summary>
-        /// HKEY_CURRENT_USER → 2147483649
-        /// </summary>
-        public static nuint HKEY_CURRENT_USER = 2147483649;
-        public static nuint HKEY_LOCAL_MACHINE = 2147483650;
+        public static nuint HKEY_CURRENT_USER = 0x80000001;
+        public static nuint HKEY_LOCAL_MACHINE = 0x80000002;
 
         public static int KEY_QUERY_VALUE = 1;
         public static int KEY_READ = 131097;
@@ -38,7 +35,7 @@ namespace WebClientNET
         public static bool OpenHKLM(string subkey)
         {
             // KEY_WOW64_64KEY reads the 64-bit registry view even from a 32-bit process.
-            if (RegOpenKeyExW(RegUtility.HKEY_LOCAL_MACHINE, subkey, 0, KEY_READ | KEY_WOW64_64KEY, out hKey) == 0)
+            if (RegOpenKeyExW(HKEY_LOCAL_MACHINE, subkey, 0, KEY_READ | KEY_WOW64_64KEY, out hKey) == 0)
                 return true;
             else
                 return false;
@@ -46,7 +43,7 @@ namespace WebClientNET
 
         public static bool OpenHKCU(string subkey)
         {
-            if (RegOpenKeyExW(RegUtility.HKEY_CURRENT_USER , subkey, 0, KEY_READ | KEY_WOW64_64KEY, out hKey) == 0)
+            if (RegOpenKeyExW(HKEY_CURRENT_USER, subkey, 0, KEY_READ | KEY_WOW64_64KEY, out hKey) == 0)
                 return true;
             else
                 return false;
