@@ -86,7 +86,7 @@ namespace BelvaTec
     /// </summary>
     static int Main(string[] args)
     {
-      int retVal = 0;
+      int retVal = SUCCESS;
 
 
       Console.WriteLine("SybeNo utility scheduled deleter.  ver.0.11");
@@ -163,7 +163,7 @@ namespace BelvaTec
     /// </summary>
     private static int AnalyzeArgs(string[] args)
     {
-      int retVal = 0;
+      int retVal = SUCCESS;
 
       //Check command line
       for (int i = 0; i < args.Length; i++)
@@ -192,7 +192,7 @@ namespace BelvaTec
             // wins. With no target after it, the empty target is reported as not found.
             retVal = AnalyzeInstallModule(args[i], (i + 1 < args.Length) ? args[i + 1] : "");
             i = i + 1;
-            if (retVal != 0)
+            if (retVal != SUCCESS)
             {
               return retVal;
             }

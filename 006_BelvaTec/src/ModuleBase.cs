@@ -87,7 +87,7 @@ namespace BelvaTec
     /// </summary>
     public int RemoveFile(string targetFile)
     {
-      int retVal = 0;
+      int retVal = SUCCESS;
       if (!System.IO.File.Exists(targetFile))
       {
         retVal = NOT_FOUND_FILE;

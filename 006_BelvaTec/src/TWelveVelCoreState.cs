@@ -11,10 +11,10 @@ namespace BelvaTec
   {
     public TWelveVelCoreState()
     {
-      string printerDriverName = "";
-      commonCom.InvokeDLL.GetDriverKeyName(ref printerDriverName);
+      string driverKeyName = "";
+      commonCom.InvokeDLL.GetDriverKeyName(ref driverKeyName);
 
-      moduleKey = ModuleBase.REGKEY_WELVEVEL + @"\" + printerDriverName + @"\Core";
+      moduleKey = ModuleBase.REGKEY_WELVEVEL + @"\" + driverKeyName + @"\Core";
     }
 
     public string ExeFile

@@ -14,10 +14,10 @@ namespace BelvaTec
   {
     public TWelveVelDesktopState()
     {
-      string printerDriverName = "";
-      commonCom.InvokeDLL.GetDriverKeyName(ref printerDriverName);
+      string driverKeyName = "";
+      commonCom.InvokeDLL.GetDriverKeyName(ref driverKeyName);
 
-      moduleKey = ModuleBase.REGKEY_WELVEVEL + @"\" + printerDriverName + @"\Desktop";
+      moduleKey = ModuleBase.REGKEY_WELVEVEL + @"\" + driverKeyName + @"\Desktop";
     }
 
     public string ShortcutFile

@@ -11,10 +11,10 @@ namespace BelvaTec
   {
     public TWelveVelOfficeExcelState()
     {
-      string printerDriverName = "";
-      commonCom.InvokeDLL.GetDriverKeyName(ref printerDriverName);
+      string driverKeyName = "";
+      commonCom.InvokeDLL.GetDriverKeyName(ref driverKeyName);
 
-      moduleKey = ModuleBase.REGKEY_WELVEVEL + @"\" + printerDriverName + @"\OfficeExcel";
+      moduleKey = ModuleBase.REGKEY_WELVEVEL + @"\" + driverKeyName + @"\OfficeExcel";
     }
 
 
@@ -75,20 +75,20 @@ namespace BelvaTec
     /// Copies the add-in into the version's XLStart folder, then records the path and registers it.
     /// A copy failure returns before anything is recorded.
     /// </summary>
-    private int officeAdinInstall(string fromDirectory, string toDirectory, string ver, string buffer)
+    private int officeAdinInstall(string fromDirectory, string toDirectory, string ver, string versions)
     {
       int retVal = SUCCESS;
       int buflen = 0;
-      IntPtr buffer1 = IntPtr.Zero;
+      IntPtr buffer = IntPtr.Zero;
       string installDir = "";
       string tmpInstallDir = "";
 
       buflen = GetInstallDir((int)TInstallModule.imOfficeExcel, ver, IntPtr.Zero, 0 );
-      buffer1 = System.Runtime.InteropServices.Marshal.AllocHGlobal(buflen);
+      buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(buflen);
       try
       {
-        GetInstallDir((int)TInstallModule.imOfficeExcel, ver, buffer1, buflen);
-        installDir = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(buffer1, buflen - 1);
+        GetInstallDir((int)TInstallModule.imOfficeExcel, ver, buffer, buflen);
+        installDir = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(buffer, buflen - 1);
 
         Console.WriteLine("Excel {0} installDir is [{1}]", ver, installDir);
 
@@ -116,7 +116,7 @@ namespace BelvaTec
       }
       finally
       {
-        System.Runtime.InteropServices.Marshal.FreeHGlobal(buffer1);
+        System.Runtime.InteropServices.Marshal.FreeHGlobal(buffer);
       }
 
       return retVal;

@@ -13,10 +13,10 @@ namespace BelvaTec
   {
     public TWelveVelOfficePowerPointState()
     {
-      string printerDriverName = "";
-      commonCom.InvokeDLL.GetDriverKeyName(ref printerDriverName);
+      string driverKeyName = "";
+      commonCom.InvokeDLL.GetDriverKeyName(ref driverKeyName);
 
-      moduleKey = ModuleBase.REGKEY_WELVEVEL + @"\" + printerDriverName + @"\OfficePowerPoint";    
+      moduleKey = ModuleBase.REGKEY_WELVEVEL + @"\" + driverKeyName + @"\OfficePowerPoint";    
     }
 
 
@@ -66,7 +66,7 @@ namespace BelvaTec
       return retVal;
     }
 
-    private int officeAdinInstall(string fromDirectory, string toDirectory, string ver, string buffer)
+    private int officeAdinInstall(string fromDirectory, string toDirectory, string ver, string versions)
     {
       int retVal = SUCCESS;
 
@@ -74,10 +74,8 @@ namespace BelvaTec
       {
         // toDirectory already ends with a backslash after CreateInstallDirectory, so plain
         // concatenation forms a valid path.
-        string tmpInstallDir = toDirectory;
-        
-        SetAdinFile(ver, tmpInstallDir + "WelveVelPP.ppa");        
-        InstallModule((int)TInstallModule.imOfficePowerPoint, ver, tmpInstallDir + "WelveVelPP.ppa");
+        SetAdinFile(ver, toDirectory + "WelveVelPP.ppa");
+        InstallModule((int)TInstallModule.imOfficePowerPoint, ver, toDirectory + "WelveVelPP.ppa");
       }
       catch (Exception ex)
       {

@@ -15,10 +15,10 @@ namespace BelvaTec
 
     public TWelveVelOfficeWordState()
     {
-      string printerDriverName = "";
-      commonCom.InvokeDLL.GetDriverKeyName(ref printerDriverName);
+      string driverKeyName = "";
+      commonCom.InvokeDLL.GetDriverKeyName(ref driverKeyName);
 
-      moduleKey = ModuleBase.REGKEY_WELVEVEL + @"\" + printerDriverName + @"\OfficeWord";
+      moduleKey = ModuleBase.REGKEY_WELVEVEL + @"\" + driverKeyName + @"\OfficeWord";
     }
 
     public override int Install(string fromDirectory, string toDirectory)
@@ -66,11 +66,11 @@ namespace BelvaTec
     {
       int retVal = SUCCESS;
       int buflen = GetInstallDir((int)TInstallModule.imOfficeWord, ver, IntPtr.Zero, 0);
-      IntPtr buffer1 = System.Runtime.InteropServices.Marshal.AllocHGlobal(buflen);
+      IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(buflen);
       try
       {
-        GetInstallDir((int)TInstallModule.imOfficeWord, ver, buffer1, buflen);
-        string installDir = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(buffer1, buflen - 1);
+        GetInstallDir((int)TInstallModule.imOfficeWord, ver, buffer, buflen);
+        string installDir = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(buffer, buflen - 1);
 
         Console.WriteLine("Word {0} installDir is [{1}]", ver, installDir);
 
@@ -95,7 +95,7 @@ namespace BelvaTec
       }
       finally
       {
-        System.Runtime.InteropServices.Marshal.FreeHGlobal(buffer1);
+        System.Runtime.InteropServices.Marshal.FreeHGlobal(buffer);
       }
 
       return retVal;
