@@ -18,10 +18,10 @@ namespace WelveVel
         [STAThread]
         static void Main(string[] args)
         {
-            String mutxName = "SybeNoOfficeCom";
+            String mutexName = "SybeNoOfficeCom";
             // A second instance finds this named mutex held and returns at once without doing
             // anything.
-            Mutex mutx = new Mutex(false, mutxName);
+            Mutex mutex = new Mutex(false, mutexName);
             bool checkFlag = false;
 
             try
@@ -30,7 +30,7 @@ namespace WelveVel
                 {
                     // A zero timeout means the call never blocks: it either takes ownership now or
                     // reports false.
-                    checkFlag = mutx.WaitOne(0, false);
+                    checkFlag = mutex.WaitOne(0, false);
                 }
                 catch (AbandonedMutexException)
                 {
@@ -85,7 +85,7 @@ namespace WelveVel
                         }
                         // Only code 65529 produces the administrator message. Any other nonzero
                         // result shows nothing.
-                        if ((ret != 0) && (ret == 65529))
+                        if (ret == 65529)
                         {
                             MessageBox.Show(WelveVelConst.NeedsAdmin, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
@@ -99,10 +99,8 @@ namespace WelveVel
                         // nothing.
                         if ((args.Length == 4) || (args.Length == 11))
                         {
-                            string fromDir = args[2];
-                            string toDir = args[3];
-                            fromDir = fromDir.TrimEnd('\\');
-                            toDir = toDir.TrimEnd('\\');
+                            string fromDir = args[2].TrimEnd('\\');
+                            string toDir = args[3].TrimEnd('\\');
 
                             ret = InvokeWelveVel.InstallOfficeCom(fromDir, toDir, true, oldFusion, shellExt, word, excel, ppt, form_word, form_excel, form_ppt);
                         }
@@ -113,22 +111,20 @@ namespace WelveVel
 
                         if ((args.Length == 4) || (args.Length == 11))
                         {
-                            string fromDir = args[2];
-                            string toDir = args[3];
-                            fromDir = fromDir.TrimEnd('\\');
-                            toDir = toDir.TrimEnd('\\');
+                            string fromDir = args[2].TrimEnd('\\');
+                            string toDir = args[3].TrimEnd('\\');
 
                             // Flags are read only with exactly 11 arguments. Any nonzero number
                             // becomes true, so "2" gives true and "0" gives false.
                             if (args.Length == 11)
                             {
-                                shellExt = int.Parse(args[4]) == 0 ? false : true;
-                                word = int.Parse(args[5]) == 0 ? false : true;
-                                excel = int.Parse(args[6]) == 0 ? false : true;
-                                ppt = int.Parse(args[7]) == 0 ? false : true;
-                                form_word = int.Parse(args[8]) == 0 ? false : true;
-                                form_excel = int.Parse(args[9]) == 0 ? false : true;
-                                form_ppt = int.Parse(args[10]) == 0 ? false : true;
+                                shellExt = int.Parse(args[4]) != 0;
+                                word = int.Parse(args[5]) != 0;
+                                excel = int.Parse(args[6]) != 0;
+                                ppt = int.Parse(args[7]) != 0;
+                                form_word = int.Parse(args[8]) != 0;
+                                form_excel = int.Parse(args[9]) != 0;
+                                form_ppt = int.Parse(args[10]) != 0;
                             }
 
                             ret = InvokeWelveVel.InstallOfficeComTS(fromDir, toDir, true, oldFusion, shellExt, word, excel, ppt, form_word, form_excel, form_ppt);
@@ -140,18 +136,16 @@ namespace WelveVel
                         // nothing is installed.
                         if (args.Length == 11)
                         {
-                            string fromDir = args[2];
-                            string toDir = args[3];
-                            fromDir = fromDir.TrimEnd('\\');
-                            toDir = toDir.TrimEnd('\\');
+                            string fromDir = args[2].TrimEnd('\\');
+                            string toDir = args[3].TrimEnd('\\');
 
-                            bool shellExt = int.Parse(args[4]) == 0 ? false : true;
-                            bool word = int.Parse(args[5]) == 0 ? false : true;
-                            bool excel = int.Parse(args[6]) == 0 ? false : true;
-                            bool ppt = int.Parse(args[7]) == 0 ? false : true;
-                            bool form_word = int.Parse(args[8]) == 0 ? false : true;
-                            bool form_excel = int.Parse(args[9]) == 0 ? false : true;
-                            bool form_ppt = int.Parse(args[10]) == 0 ? false : true;
+                            bool shellExt = int.Parse(args[4]) != 0;
+                            bool word = int.Parse(args[5]) != 0;
+                            bool excel = int.Parse(args[6]) != 0;
+                            bool ppt = int.Parse(args[7]) != 0;
+                            bool form_word = int.Parse(args[8]) != 0;
+                            bool form_excel = int.Parse(args[9]) != 0;
+                            bool form_ppt = int.Parse(args[10]) != 0;
 
                             ret = InvokeWelveVel.InstallOfficeComSillent(fromDir, toDir, oldFusion, shellExt, word, excel, ppt, form_word, form_excel, form_ppt);
                         }
@@ -160,18 +154,16 @@ namespace WelveVel
                     {
                         if (args.Length == 11)
                         {
-                            string fromDir = args[2];
-                            string toDir = args[3];
-                            fromDir = fromDir.TrimEnd('\\');
-                            toDir = toDir.TrimEnd('\\');
+                            string fromDir = args[2].TrimEnd('\\');
+                            string toDir = args[3].TrimEnd('\\');
 
-                            bool shellExt = int.Parse(args[4]) == 0 ? false : true;
-                            bool word = int.Parse(args[5]) == 0 ? false : true;
-                            bool excel = int.Parse(args[6]) == 0 ? false : true;
-                            bool ppt = int.Parse(args[7]) == 0 ? false : true;
-                            bool form_word = int.Parse(args[8]) == 0 ? false : true;
-                            bool form_excel = int.Parse(args[9]) == 0 ? false : true;
-                            bool form_ppt = int.Parse(args[10]) == 0 ? false : true;
+                            bool shellExt = int.Parse(args[4]) != 0;
+                            bool word = int.Parse(args[5]) != 0;
+                            bool excel = int.Parse(args[6]) != 0;
+                            bool ppt = int.Parse(args[7]) != 0;
+                            bool form_word = int.Parse(args[8]) != 0;
+                            bool form_excel = int.Parse(args[9]) != 0;
+                            bool form_ppt = int.Parse(args[10]) != 0;
 
                             ret = InvokeWelveVel.InstallOfficeComSillentTS(fromDir, toDir, oldFusion, shellExt, word, excel, ppt, form_word, form_excel, form_ppt);
                         }
@@ -189,7 +181,7 @@ namespace WelveVel
                             // other nonzero code is reported as a failure.
                             if (InvokeDLL.CANCEL_GET_PRINTER_NAME == ret)
                             {
-                                MessageBox.Show(WelveVelConst.Cansel, WelveVelConst.SybeNoError,
+                                MessageBox.Show(WelveVelConst.Cancel, WelveVelConst.SybeNoError,
                                                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             }
                             else
@@ -210,10 +202,9 @@ namespace WelveVel
                     InvokeDLL.ShowPrintProperty(InvokeDLL.PrinterPropertyType.AnamoTimeStamp);
                 }
             }
-            catch (DllNotFoundException expin)
+            catch (DllNotFoundException ex)
             {
-                // DLL
-                Utilitys.systemError(expin.Message, Utilitys.getExeFile());
+                Utilitys.systemError(ex.Message, Utilitys.getExeFile());
             }
             finally
             {
@@ -221,9 +212,9 @@ namespace WelveVel
                 // on a mutex it does not own.
                 if (checkFlag)
                 {
-                    mutx.ReleaseMutex();
+                    mutex.ReleaseMutex();
                 }
-                mutx.Close();
+                mutex.Close();
             }
         }
     }

@@ -18,6 +18,6 @@ namespace WelveVel
         public const string NotFoundFile = "Not found File.";
 
         //出力がキャンセルされました。
-        public const string Cansel = "Process has been canceled by the user.";
+        public const string Cancel = "Process has been canceled by the user.";
     }
 }

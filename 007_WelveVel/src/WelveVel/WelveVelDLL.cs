@@ -29,12 +29,12 @@ namespace WelveVel
 
         public int copyResourceBitmapToClipboard(String resourceName)
         {
-            return WelveVelDLL.SUCCESS;
+            return SUCCESS;
         }
 
         public int copyResourceIconToClipboard(String resourceName)
         {
-            return WelveVelDLL.SUCCESS;
+            return SUCCESS;
         }
 
         public void ShowPrintProperty()
@@ -44,7 +44,7 @@ namespace WelveVel
 
         public int SaveClipboard()
         {
-            return WelveVelDLL.SUCCESS;
+            return SUCCESS;
         }
 
         /// <summary>

@@ -119,7 +119,6 @@ namespace WelveVel
         {
             try
             {
-                String curDirectory = Directory.GetCurrentDirectory();
                 ProcessStartInfo info = new ProcessStartInfo();
 
                 //レジストリキー名獲得
@@ -127,8 +126,7 @@ namespace WelveVel
                 commonCom.InvokeDLL.GetDriverKeyName(ref registryKeyName);
 
                 //Amanoのパスを取得
-                String amanoExe = "";
-                amanoExe = SPDLocalMachineGetValue(registryKeyName, REGKEY_SYBENO_AMANO_EXE);
+                String amanoExe = SPDLocalMachineGetValue(registryKeyName, REGKEY_SYBENO_AMANO_EXE);
 
                 //タイムスタンプ設定していない場合アマノ転送を行わない。
                 if ("" == amanoExe)
@@ -141,12 +139,11 @@ namespace WelveVel
                 // arrive as single arguments.
                 info.Arguments = String.Format("\"{0}\" \"{1}\" \"{2}\"", printerName, fileName, registryKeyName);
                 info.CreateNoWindow = true;
-                Process process = Process.Start(info);
+                Process.Start(info);
             }
             catch (Exception)
             {
             }
-            return;
         }
 
         /*  概要    図形ファイルのチェック
@@ -157,10 +154,10 @@ namespace WelveVel
             bool retValue = true;
             try
             {
-                string myDir1 = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+                string dllDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 Process pro = Process.Start(new ProcessStartInfo
                 {
-                    FileName = Path.Combine(myDir1, PDF2PDF_EXE),
+                    FileName = Path.Combine(dllDir, PDF2PDF_EXE),
                     Arguments = String.Format("\"{0}\" \"{1}\"", IMAGE_CHECK, fileName),
                     CreateNoWindow = true
                 });
@@ -212,8 +209,7 @@ namespace WelveVel
 
         private void PrintMain(String fileName)
         {
-            string printer = "";
-            printer = printerInfo2.pPrinterName;
+            string printer = printerInfo2.pPrinterName;
             string portName = printerInfo2.pPortName;
             string driverName = driverInfo2.pName;
 
@@ -237,9 +233,7 @@ namespace WelveVel
 
         public int GetPrinterName(ref string printerName)
         {
-            int retValue = SUCCESS;
-            retValue = commonCom.InvokeDLL.GetPrinterName(ref printerName, commonCom.InvokeDLL.PrinterPropertyType.AnamoTimeStamp);
-            return retValue;
+            return commonCom.InvokeDLL.GetPrinterName(ref printerName, commonCom.InvokeDLL.PrinterPropertyType.AnamoTimeStamp);
         }
 
         /*  概要    printverb確認
@@ -274,9 +268,6 @@ namespace WelveVel
                     throw new Win32Exception(Marshal.GetLastWin32Error());
             }
 
-            IntPtr pData = IntPtr.Zero;
-            IntPtr pAddr = IntPtr.Zero;
-
             try
             {
                 GetPrinterInfoMain(printerName, hPrinter);
@@ -290,7 +281,6 @@ namespace WelveVel
             {
                 // Closing the handle stays in finally, so it happens on every exit from the try.
                 ClosePrinter(hPrinter);
-                Marshal.FreeHGlobal(pData);
             }
             return retValue;
         }
@@ -329,19 +319,19 @@ namespace WelveVel
         private void GetPrinterDriverInfoMain(string printerName, IntPtr hPrinter)
         {
             IntPtr pAddr = IntPtr.Zero;
-            Int32 cbNeeded2;
+            Int32 cbNeeded;
             // A null environment asks for the driver of the current platform.
-            GetPrinterDriver(hPrinter, null, DRIVER_INFO_LEVEL, IntPtr.Zero, 0, out cbNeeded2);
-            if (cbNeeded2 <= 0)
+            GetPrinterDriver(hPrinter, null, DRIVER_INFO_LEVEL, IntPtr.Zero, 0, out cbNeeded);
+            if (cbNeeded <= 0)
             {
                 throw new Exception("失敗しました。");
             }
 
-            pAddr = Marshal.AllocHGlobal(cbNeeded2);
+            pAddr = Marshal.AllocHGlobal(cbNeeded);
             try
             {
-                Int32 dwNeeded2;
-                if (!GetPrinterDriver(hPrinter, null, DRIVER_INFO_LEVEL, pAddr, cbNeeded2, out dwNeeded2))
+                Int32 dwNeeded;
+                if (!GetPrinterDriver(hPrinter, null, DRIVER_INFO_LEVEL, pAddr, cbNeeded, out dwNeeded))
                 {
                     throw new Win32Exception(Marshal.GetLastWin32Error());
                 }

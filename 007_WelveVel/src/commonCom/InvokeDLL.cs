@@ -12,7 +12,6 @@ namespace commonCom
 	/// </summary>
 	public static class InvokeDLL
 	{
-		// DLL
 		private const string	MODULE_NAME		= "WelveVel.dll";
 		/// <summary>
 		/// These names are joined by the reflection lookup in invokeMethod into the type searched
@@ -21,7 +20,6 @@ namespace commonCom
 		private const string	NAMESPACE_NAME	= "WelveVel";
 		private const string	CLASS_NAME		= "WelveVelDLL";
 
-		// DLL
 		[DllImport("SPDPrinterInfo.dll", CallingConvention = CallingConvention.StdCall)]
 		public static extern Int32 SPDSettingSelectPrinter(ref registryInfo info, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder errorTitle);
 
@@ -48,10 +46,10 @@ namespace commonCom
 			AnamoTimeStamp		= 2
 		}
 
-		// HKEY_CURRENT_USER
 		private const UInt32 HKEY_CURRENT_USER = 0x80000001;
 		private const int SUCCESS = 0;
 		private const int ERROR = -1;
+		private const int CANCEL_SELECT_PRINTER = -201;
 		/// <summary>
 		/// These two codes are returned by the public GetPrinterName. Program compares against the
 		/// cancel code.
@@ -112,8 +110,8 @@ namespace commonCom
 			iRet = SPDSettingSelectPrinter(ref sourceInfo, errString);
 			if (iRet != SUCCESS)
 			{
-				// -201 is treated as a user cancel, so no error box is shown for it.
-				if(-201 != iRet)
+				// A user cancel is not reported as an error.
+				if(CANCEL_SELECT_PRINTER != iRet)
 				{
 					MessageBox.Show(errorMessage, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
@@ -129,13 +127,13 @@ namespace commonCom
 		/// A missing OfficeSameSetting is created as 1, so by default the choice is copied; 0 turns
 		/// copying off. The return value reflects only the last (PowerPoint) copy.
 		/// </summary>
-		private static Int32 SetUsePrinterForOffice(registryInfo sorceInfo)
+		private static Int32 SetUsePrinterForOffice(registryInfo sourceInfo)
 		{
-			Int32 ret = 0;
+			Int32 ret = SUCCESS;
 
-			Int32 ovwriteFlag = 0;
+			Int32 overwriteFlag = 0;
 
-			String sybeNoKey = sorceInfo.keyStr;
+			String sybeNoKey = sourceInfo.keyStr;
 			Object val = RegistryUtility.CurrentUserGetValue("OfficeSameSetting", sybeNoKey);
 			if (val == null) {
 				RegistryUtility.CurrentUserSetValue(sybeNoKey, "OfficeSameSetting", 1);
@@ -144,31 +142,31 @@ namespace commonCom
 					return ERROR;
 				}
 			}
-			ovwriteFlag = Convert.ToInt32(val);
+			overwriteFlag = Convert.ToInt32(val);
 
-			if (ovwriteFlag == 0) {
+			if (overwriteFlag == 0) {
 				return ret;
 			}
 
 			// registryInfo is a struct, so this is a copy. Changing destInfo.nameStr leaves the
 			// source value name alone, while both keep the same key.
-			registryInfo destInfo = sorceInfo;
+			registryInfo destInfo = sourceInfo;
 			destInfo.nameStr = "PrinterName_Word";
-			ret = SPDCopyPrinterName(ref sorceInfo, ref destInfo);
+			ret = SPDCopyPrinterName(ref sourceInfo, ref destInfo);
 			if (ret != SUCCESS)
 			{
 				MessageBox.Show("Printer setting failed. [Word]", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 
 			destInfo.nameStr = "PrinterName_Excel";
-			ret = SPDCopyPrinterName(ref sorceInfo, ref destInfo);
+			ret = SPDCopyPrinterName(ref sourceInfo, ref destInfo);
 			if (ret != SUCCESS)
 			{
 				MessageBox.Show("Printer setting failed. [Excel]", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 
 			destInfo.nameStr = "PrinterName_PPT";
-			ret = SPDCopyPrinterName(ref sorceInfo, ref destInfo);
+			ret = SPDCopyPrinterName(ref sourceInfo, ref destInfo);
 			if (ret != SUCCESS)
 			{
 				MessageBox.Show("Printer setting failed. [Power Point]", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -177,10 +175,10 @@ namespace commonCom
 			return ret;
 		}
 
-		/// <param name="pritnerName"></param>
-		public static Int32 GetPrinterName(ref string pritnerName, PrinterPropertyType PPType)
+		/// <param name="printerName"></param>
+		public static Int32 GetPrinterName(ref string printerName, PrinterPropertyType PPType)
 		{
-			Int32 ret = 0;
+			Int32 ret = SUCCESS;
 			string driverKey = "";
 
 			ret = GetDriverKeyName(ref driverKey);
@@ -193,9 +191,9 @@ namespace commonCom
 			ret = GetPrinterName(driverKey, ref output, PPType);
 			if (ret != SUCCESS)
 			{
-				// The private overload's -201 becomes the public cancel code, and every other
-				// failure becomes the generic error.
-				if (-201 == ret)
+				// The private overload's CANCEL_SELECT_PRINTER becomes the public cancel code, and
+				// every other failure becomes the generic error.
+				if (CANCEL_SELECT_PRINTER == ret)
 				{
 					ret = CANCEL_GET_PRINTER_NAME;
 				}
@@ -205,7 +203,7 @@ namespace commonCom
 				}
 				return ret;
 			}
-			pritnerName = output.ToString();
+			printerName = output;
 
 			return ret;
 		}
@@ -217,25 +215,25 @@ namespace commonCom
 		/// </summary>
 		public static Int32 GetDriverKeyName(ref string driverKeyNameString)
 		{
-			Int32 retFlag = 0;
+			Int32 retFlag = SUCCESS;
 
 			driverKeyNameString = "";
 			Int32[] driverKeyNameSizeMax = {DRIVER_KEY_NAME_SIZE_MAX};
 			StringBuilder driverKeyName = new StringBuilder(driverKeyNameSizeMax[0]);
-			IntPtr intPtr = Marshal.AllocHGlobal(4);
-			Marshal.Copy(driverKeyNameSizeMax, 0, intPtr, 1);
-			retFlag = SPDGetPrinterDriverKeyName(driverKeyName, intPtr);
-			Int32 readOutKeyNameSise = Marshal.ReadInt32(intPtr);
-			Marshal.FreeHGlobal(intPtr);
+			IntPtr sizePtr = Marshal.AllocHGlobal(4);
+			Marshal.Copy(driverKeyNameSizeMax, 0, sizePtr, 1);
+			retFlag = SPDGetPrinterDriverKeyName(driverKeyName, sizePtr);
+			Int32 readOutKeyNameSize = Marshal.ReadInt32(sizePtr);
+			Marshal.FreeHGlobal(sizePtr);
 
 			// The second call's reported size is not checked again.
-			if (readOutKeyNameSise > driverKeyNameSizeMax[0]) {
-				driverKeyNameSizeMax[0] = readOutKeyNameSise;
+			if (readOutKeyNameSize > driverKeyNameSizeMax[0]) {
+				driverKeyNameSizeMax[0] = readOutKeyNameSize;
 				driverKeyName = new StringBuilder(driverKeyNameSizeMax[0]);
-				intPtr = Marshal.AllocHGlobal(4);
-				Marshal.Copy(driverKeyNameSizeMax, 0, intPtr, 1);
-				retFlag = SPDGetPrinterDriverKeyName(driverKeyName, intPtr);
-				Marshal.FreeHGlobal(intPtr);
+				sizePtr = Marshal.AllocHGlobal(4);
+				Marshal.Copy(driverKeyNameSizeMax, 0, sizePtr, 1);
+				retFlag = SPDGetPrinterDriverKeyName(driverKeyName, sizePtr);
+				Marshal.FreeHGlobal(sizePtr);
 			}
 
 			if (retFlag == SUCCESS) {
@@ -248,13 +246,13 @@ namespace commonCom
 		/// <param name="driverName"></param>
 		private static Int32 GetPrinterName(string driverName, ref string printerNameString, PrinterPropertyType PPType)
 		{
-			Int32 retFlag = 0;
+			Int32 retFlag = SUCCESS;
 
 			printerNameString = "";
 			Int32[] printerNameSizeMax = {PRINTER_NAME_SIZE_MAX};
 			StringBuilder printerName = new StringBuilder(printerNameSizeMax[0]);
-			IntPtr willOutput = Marshal.AllocHGlobal(4);
-			Marshal.Copy(printerNameSizeMax, 0, willOutput, 1);
+			IntPtr sizePtr = Marshal.AllocHGlobal(4);
+			Marshal.Copy(printerNameSizeMax, 0, sizePtr, 1);
 
 			registryInfo sourceInfo = new registryInfo();
 			sourceInfo.rootKey = HKEY_CURRENT_USER;
@@ -275,18 +273,18 @@ namespace commonCom
 
 			StringBuilder errTitle = new StringBuilder(Application.ProductName);
 
-			retFlag = SPDGetPrinterName(ref sourceInfo, printerName, willOutput, errTitle);
+			retFlag = SPDGetPrinterName(ref sourceInfo, printerName, sizePtr, errTitle);
 
-			Int32 readOutKeyNameSise = Marshal.ReadInt32(willOutput);
-			Marshal.FreeHGlobal(willOutput);
+			Int32 readOutPrinterNameSize = Marshal.ReadInt32(sizePtr);
+			Marshal.FreeHGlobal(sizePtr);
 
-			if (readOutKeyNameSise > printerNameSizeMax[0]) {
-				printerNameSizeMax[0] = readOutKeyNameSise;
+			if (readOutPrinterNameSize > printerNameSizeMax[0]) {
+				printerNameSizeMax[0] = readOutPrinterNameSize;
 				printerName = new StringBuilder(printerNameSizeMax[0]);
-				willOutput = Marshal.AllocHGlobal(4);
-				Marshal.Copy(printerNameSizeMax, 0, willOutput, 1);
-				retFlag = SPDGetPrinterName(ref sourceInfo, printerName, willOutput, errTitle);
-				Marshal.FreeHGlobal(willOutput);
+				sizePtr = Marshal.AllocHGlobal(4);
+				Marshal.Copy(printerNameSizeMax, 0, sizePtr, 1);
+				retFlag = SPDGetPrinterName(ref sourceInfo, printerName, sizePtr, errTitle);
+				Marshal.FreeHGlobal(sizePtr);
 			}
 
 			if (retFlag == SUCCESS) {
@@ -296,26 +294,16 @@ namespace commonCom
 			return retFlag;
 		}
 
-		/// <summary>
-		/// DLL
-		/// </summary>
 		public static int printSybeNo(string p)
 		{
 			return invokeMethod("printSybeNo", new object[] {p});
 		}
 
-		/// <summary>
-		/// DLL
-		/// </summary>
 		private static int invokeMethod(string methodName, object[] p)
 		{
-			String path;
-			String setupPath = Utilitys.getExePath() + @"\" + MODULE_NAME;
+			String path = Utilitys.getExePath() + @"\" + MODULE_NAME;
 			try
 			{
-				// \WelveVel.dll
-				path = setupPath;
-
 				Assembly asm	= Assembly.LoadFrom(path);
 
 				Module module	= asm.GetModule(MODULE_NAME);
@@ -326,15 +314,13 @@ namespace commonCom
 				{
 					MethodInfo method	= utilType.GetMethod(methodName);
 					object obj			= Activator.CreateInstance(utilType);
-					bool flg			= methodName.Equals("printSybeNo");
-					if(flg){
+					if(methodName.Equals("printSybeNo")){
 						return (int)method.Invoke(obj, p);
 					}
 
-					flg	= methodName.Equals("ShowPrintProperty");
-					if(flg){
+					if(methodName.Equals("ShowPrintProperty")){
 						method.Invoke(obj, p);
-						return 0;
+						return SUCCESS;
 					}
 				}
 			}

@@ -10,7 +10,6 @@ namespace commonCom
 	/// </summary>
 	public static class InvokeWelveVel
 	{
-		// DLL
 		private const string	MODULE_NAME		= "BelvaTec.dll";
 		private const string	NAMESPACE_NAME	= "BelvaTec";
 		private const string	CLASS_NAME		= "BelvaTec";

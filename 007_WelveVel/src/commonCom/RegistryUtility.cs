@@ -78,24 +78,23 @@ namespace commonCom
             try
             {
                 RegistryKey localmachine = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-                using (RegistryKey dellerKey = localmachine.OpenSubKey(REGKEY_SYBENO_SCHDEL, true))
+                using (RegistryKey deleterKey = localmachine.OpenSubKey(REGKEY_SYBENO_SCHDEL, true))
                 {
-                    if (dellerKey == null)
+                    if (deleterKey == null)
                     {
                         return ret;
                     }
 
                     // Deletes every string value whose data exactly equals fileName, and skips
                     // values of other kinds. It returns true even when nothing matched.
-                    var valueName = dellerKey.GetValueNames();
-                    foreach (string name in valueName)
+                    foreach (string name in deleterKey.GetValueNames())
                     {
-                        if(RegistryValueKind.String.Equals(dellerKey.GetValueKind(name)))
+                        if(RegistryValueKind.String.Equals(deleterKey.GetValueKind(name)))
                         {
-                            string keyVal = (string)dellerKey.GetValue(name);
+                            string keyVal = (string)deleterKey.GetValue(name);
                             if (keyVal.Equals(fileName))
                             {
-                                dellerKey.DeleteValue(name);
+                                deleterKey.DeleteValue(name);
                             }
 
                         }
@@ -244,8 +243,8 @@ namespace commonCom
             object ret = null;
             try
             {
-                RegistryKey currentuthuser = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
-                using (var cr = currentuthuser.OpenSubKey(key, false))
+                RegistryKey currentUser = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
+                using (var cr = currentUser.OpenSubKey(key, false))
                 {
                     if (cr == null)
                     {
@@ -268,8 +267,8 @@ namespace commonCom
         {
             try
             {
-                RegistryKey currentuthuser = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
-                using (var cr = currentuthuser.CreateSubKey(key))
+                RegistryKey currentUser = RegistryKey.OpenBaseKey(RegistryHive.CurrentUser, RegistryView.Registry64);
+                using (var cr = currentUser.CreateSubKey(key))
                 {
                     cr.SetValue(name, value);
                 }

@@ -9,23 +9,16 @@ namespace commonCom
 {
     public static class Utilitys
     {
-        /// <summary>
-        /// exe
-        /// </summary>
         public static String getExePath()
         {
-            return Path.GetDirectoryName(System. Windows.Forms.Application. ExecutablePath);
+            return Path.GetDirectoryName(Application.ExecutablePath);
         }
 
         public static String getExeFile()
         {
-            return Path.GetFileName(System.Windows.Forms.Application.ExecutablePath);
+            return Path.GetFileName(Application.ExecutablePath);
         }
 
-        /// <summary>
-        /// dll
-        /// </summary>
-        /// <returns>dll</returns>
         public static String getDllPath()
         {
             return Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
@@ -70,8 +63,7 @@ namespace commonCom
         /// </summary>
         public static String CheckEndsWith(String target, String checkString)
         {
-            bool flg = target.EndsWith(checkString);
-            if(!flg)
+            if(!target.EndsWith(checkString))
             {
                 return target + checkString;
             }
