@@ -11,10 +11,6 @@ namespace BelvaTec
 	// セットアップ設定画面
 	public class BelvaTecForm : System.Windows.Forms.Form
 	{
-        /// <summary>
-        /// Checkboxes and some labels are public so BelvaTecMain can preset and read them
-        /// directly.
-        /// </summary>
         [DllImport("user32.dll")]
         public static extern int SystemParametersInfo(
             uint uiAction,
@@ -25,16 +21,16 @@ namespace BelvaTec
 
         const uint SPI_SETKEYBOARDCUES = 0x100B;
         const uint SPIF_UPDATEINIFILE = 0x1;
-        /// <summary>
-        /// Neither flag is passed, so the keyboard cue change is not saved to the user profile or
-        /// broadcast; it lasts only until the user signs out.
-        /// </summary>
         const uint SPIF_SENDWININICHANGE = 0x2;
 
 		/// <summary>
 		/// 必要なデザイナ変数です。
 		/// </summary>
         private System.ComponentModel.IContainer components;
+        /// <summary>
+        /// Checkboxes and some labels are public so BelvaTecMain can preset and read them
+        /// directly.
+        /// </summary>
         public System.Windows.Forms.CheckBox chkShellExt;
         public System.Windows.Forms.CheckBox chkWord;
         public System.Windows.Forms.CheckBox chkExcel;
@@ -59,43 +55,45 @@ namespace BelvaTec
 			InitializeComponent();
 
             // 画面の設定
-            this.Text = "SybeNo セットアップ";
-            // These texts replace the designer values. Edit them here, since for example
-            // btnSetting and lblAdminShellExt differ from the designer.
-            lblTop1.Text = "SkyPDFで利用したいサービスを選択してください。";
+            this.Text = BelvaTecConst.titleText;
+            // These texts replace the designer values. Edit them in BelvaTecConst, since for
+            // example btnSetting and lblAdminShellExt differ from the designer.
+            lblTop1.Text = BelvaTecConst.lblTop1;
             // A real newline here; the designer string holds a literal backslash-n.
-            lblAdminShellExt.Text = "Explorerの機能拡張設定変更は、\nAdministrator権限が必要です。";
-            lblAddSybeNo.Text = "システムにPDF変換アイコンを追加する";
+            lblAdminShellExt.Text = BelvaTecConst.lblAdminShellExt;
+            lblAddSybeNo.Text = BelvaTecConst.lblAddSybeNo;
 
-            chkShellExt.Text = "Explorer";
-            lblSkyPDFtoAddin.Text = "Microsoft OfficeにSkyPDFのアドインを追加する";
-            chkWord.Text = "Word";
-            chkExcel.Text = "Excel";
-            chkPpt.Text = "PowerPoint";
-            lblFormPDFtoAddin.Text = "Microsoft OfficeにFormPDF Makerのアドインを追加する";
-            chkFormWord.Text = "Word";
-            chkFormExcel.Text = "Excel";
-            chkFormPpt.Text = "PowerPoint";
-            btnSetting.Text = "印刷設定";
-            btnOk.Text = "決定";
+            chkShellExt.Text = BelvaTecConst.chkShellExt;
+            lblSkyPDFtoAddin.Text = BelvaTecConst.lblSkyPDFtoAddin;
+            chkWord.Text = BelvaTecConst.chkWord;
+            chkExcel.Text = BelvaTecConst.chkExcel;
+            chkPpt.Text = BelvaTecConst.chkPpt;
+            lblFormPDFtoAddin.Text = BelvaTecConst.lblFormPDFtoAddin;
+            chkFormWord.Text = BelvaTecConst.chkFormWord;
+            chkFormExcel.Text = BelvaTecConst.chkFormExcel;
+            chkFormPpt.Text = BelvaTecConst.chkFormPpt;
+            btnSetting.Text = BelvaTecConst.btnSetting;
+            btnOk.Text = BelvaTecConst.btnOk;
 
             // フォント
-            lblTop1.Font = new Font("ＭＳ Ｐゴシック", 9);
-            lblAdminShellExt.Font = new Font("ＭＳ Ｐゴシック", 9, System.Drawing.FontStyle.Bold);
-            lblAddSybeNo.Font = new Font("ＭＳ Ｐゴシック", 9);
-            chkShellExt.Font = new Font("ＭＳ Ｐゴシック", 9);
-            lblSkyPDFtoAddin.Font = new Font("ＭＳ Ｐゴシック", 9);
-            chkWord.Font = new Font("ＭＳ Ｐゴシック", 9);
-            chkExcel.Font = new Font("ＭＳ Ｐゴシック", 9);
-            chkPpt.Font = new Font("ＭＳ Ｐゴシック", 9);
-            lblFormPDFtoAddin.Font = new Font("ＭＳ Ｐゴシック", 9);
-            chkFormWord.Font = new Font("ＭＳ Ｐゴシック", 9);
-            chkFormExcel.Font = new Font("ＭＳ Ｐゴシック", 9);
-            chkFormPpt.Font = new Font("ＭＳ Ｐゴシック", 9);
-            btnSetting.Font = new Font("ＭＳ Ｐゴシック", 9);
-            btnOk.Font = new Font("ＭＳ Ｐゴシック", 9);
+            lblTop1.Font = new Font(BelvaTecConst.Font, 9);
+            lblAdminShellExt.Font = new Font(BelvaTecConst.Font, 9, System.Drawing.FontStyle.Bold);
+            lblAddSybeNo.Font = new Font(BelvaTecConst.Font, 9);
+            chkShellExt.Font = new Font(BelvaTecConst.Font, 9);
+            lblSkyPDFtoAddin.Font = new Font(BelvaTecConst.Font, 9);
+            chkWord.Font = new Font(BelvaTecConst.Font, 9);
+            chkExcel.Font = new Font(BelvaTecConst.Font, 9);
+            chkPpt.Font = new Font(BelvaTecConst.Font, 9);
+            lblFormPDFtoAddin.Font = new Font(BelvaTecConst.Font, 9);
+            chkFormWord.Font = new Font(BelvaTecConst.Font, 9);
+            chkFormExcel.Font = new Font(BelvaTecConst.Font, 9);
+            chkFormPpt.Font = new Font(BelvaTecConst.Font, 9);
+            btnSetting.Font = new Font(BelvaTecConst.Font, 9);
+            btnOk.Font = new Font(BelvaTecConst.Font, 9);
 
             // アクセスキーの下線を常に表示する
+            // Neither SPIF_UPDATEINIFILE nor SPIF_SENDWININICHANGE is passed, so the change is not
+            // saved to the user profile or broadcast; it lasts only until the user signs out.
             SystemParametersInfo(SPI_SETKEYBOARDCUES, 0, true, 0);
 		}
 

@@ -13,13 +13,13 @@ namespace BelvaTec
         private const String CLSID = "{14D9CF27-22F9-4106-9375-A26B830B7680}";
 
         // シェル拡張用
-        private const String KEY_SHELLEXT1 = "*\\shellex\\ContextMenuHandlers\\A.WelveVelShellExt2";
-        private const String KEY_SHELLEXT2 = "CLSID\\" + CLSID + "\\InprocServer32";
+        private const String KEY_SHELLEXT_CONTEXTMENU = "*\\shellex\\ContextMenuHandlers\\A.WelveVelShellExt2";
+        private const String KEY_SHELLEXT_INPROCSERVER = "CLSID\\" + CLSID + "\\InprocServer32";
 
         /// <summary>
         /// Only the existence of this key is checked; no value under it is read.
         /// </summary>
-        private const String KEY_SHELLEXT3 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Shell Extensions\Approved"; // サブキーのみHKEY_LOCAL_MACHINE
+        private const String KEY_SHELLEXT_APPROVED = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Shell Extensions\Approved"; // サブキーのみHKEY_LOCAL_MACHINE
 
         // オフィスアドイン用
         private const String OFFICE_ROOT = @"Software\Microsoft\Office\";
@@ -47,18 +47,18 @@ namespace BelvaTec
             // The explicit 64-bit view lets a 32-bit process see the 64-bit registration. On a
             // 32-bit OS it falls back to the only view.
             RegistryKey k = RegistryKey.OpenBaseKey(RegistryHive.ClassesRoot, RegistryView.Registry64);
-            if (checkSubKey(k, KEY_SHELLEXT1) == false)
+            if (checkSubKey(k, KEY_SHELLEXT_CONTEXTMENU) == false)
             {
                 return false;
             }
-            if (checkSubKey(k, KEY_SHELLEXT2) == false)
+            if (checkSubKey(k, KEY_SHELLEXT_INPROCSERVER) == false)
             {
                 return false;
             }
 
             // サブキーのみHKEY_LOCAL_MACHINE
             RegistryKey k2 = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-            if (checkSubKey(k2, KEY_SHELLEXT3) == false)
+            if (checkSubKey(k2, KEY_SHELLEXT_APPROVED) == false)
             {
                 return false;
             }
@@ -131,12 +131,12 @@ namespace BelvaTec
         /// <summary>
         /// Writes all four add-in values. CommandLineSafe is always 0.
         /// </summary>
-        private void writeRegistryHKLM(String keyName, int LoadBehavior, RegistryView rView)
+        private void writeRegistryHKLM(String keyName, int loadBehavior, RegistryView rView)
         {
             RegistryKey k = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, rView);
             RegistryKey k2 = k.CreateSubKey(keyName
                 , RegistryKeyPermissionCheck.ReadWriteSubTree);
-            k2.SetValue(VALUE_LOADBEHAVIOR, LoadBehavior);
+            k2.SetValue(VALUE_LOADBEHAVIOR, loadBehavior);
             k2.SetValue(VALUE_COMMANDLINESAFE, 0);
             k2.SetValue(VALUE_FRIENDLYNAME, "SybeNo Pro 2.0");
             k2.SetValue(VALUE_DESCRIPTION, "Provides the Custom Print command or ribbon button.");
@@ -147,10 +147,10 @@ namespace BelvaTec
         private void setOffice(bool p, RegistryKey rootKey, String keyName)
         {
             // 格納する値を設定
-            int LoadBehavior = 2;
+            int loadBehavior = 2;
             if (p == true)
             {
-                LoadBehavior = 3;
+                loadBehavior = 3;
             }
 
             // The root is compared by reference with the static Registry fields. Any other
@@ -159,7 +159,7 @@ namespace BelvaTec
             {
                 // HKCUのみ処理は必要ない
                 RegistryKey k2 = createSubKey(rootKey, keyName);
-                k2.SetValue(VALUE_LOADBEHAVIOR, LoadBehavior);
+                k2.SetValue(VALUE_LOADBEHAVIOR, loadBehavior);
                 k2.Close();
             }
             else if (rootKey == Registry.LocalMachine)
@@ -169,9 +169,9 @@ namespace BelvaTec
                 {
                     // On a 64-bit OS both views are written so 32-bit and 64-bit Office each find
                     // the key.
-                    writeRegistryHKLM(keyName, LoadBehavior, RegistryView.Registry32);
+                    writeRegistryHKLM(keyName, loadBehavior, RegistryView.Registry32);
                 }
-                writeRegistryHKLM(keyName, LoadBehavior, RegistryView.Registry64);
+                writeRegistryHKLM(keyName, loadBehavior, RegistryView.Registry64);
             }
         }
 

@@ -55,17 +55,16 @@ namespace commonCom
                     {
                         // A missing key makes key null and the exception lands in the catch,
                         // giving false.
-                        using (RegistryKey key1 = key.OpenSubKey(@"shell\printto"))
+                        using (RegistryKey printto = key.OpenSubKey(@"shell\printto"))
                         {
-                            if (key1 != null)
+                            if (printto != null)
                             {
                                 return true;
                             }
                         }
 
                         // 標準値を取得する。extensionが取得できたら、キー名を差し替える。
-                        object value;
-                        value = key.GetValue("");
+                        object value = key.GetValue("");
                         // A missing default value throws here and also yields false.
                         keyName = value.ToString();
                     }
@@ -93,15 +92,15 @@ namespace commonCom
                     }
 
                     //値をサーチする
-                    foreach(string iParam in key2.GetValueNames())
+                    foreach(string valueName in key2.GetValueNames())
                     {
                         //名前が数字割り当ての文字列であれば
-                        if( key2.GetValueKind(iParam).Equals(RegistryValueKind.String))
+                        if( key2.GetValueKind(valueName).Equals(RegistryValueKind.String))
                         {
-                            string iFile = (string)key2.GetValue(iParam);
-                            if(iFile.Equals(fileName))
+                            string file = (string)key2.GetValue(valueName);
+                            if(file.Equals(fileName))
                             {
-                                key2.DeleteValue(iParam);
+                                key2.DeleteValue(valueName);
                             }
                         }
                     }

@@ -59,8 +59,7 @@ namespace commonCom {
         // 文尾にstrを追加する
         public static string CheckEndsWith(string target, string checkString)
         {
-            bool checkResult = target.EndsWith(checkString);
-            if( ! checkResult ){
+            if( ! target.EndsWith(checkString) ){
                 return target + checkString;
             }
             return target;

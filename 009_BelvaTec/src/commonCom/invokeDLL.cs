@@ -74,23 +74,23 @@ namespace commonCom
         /// </summary>
         public static void ShowPrintProperty(PrinterPropertyType SPPType)
         {
-            string keyName_Sub = "";
+            string subKeyName = "";
             string valueName = "";
 
             switch (SPPType)
             {
                 case PrinterPropertyType.Explorer:
-                    keyName_Sub = "SkyAddIn";
+                    subKeyName = "SkyAddIn";
                     valueName = "PrinterName_Explorer";
                     break;
 
                 case PrinterPropertyType.AnamoTimeStamp:
-                    keyName_Sub = "AmanoTimestamp";
+                    subKeyName = "AmanoTimestamp";
                     valueName = "PrinterName";
                     break;
 
                 default:
-                    return ;
+                    return;
             }
             
             string msg = "Printer setting failed. Type:";
@@ -110,7 +110,7 @@ namespace commonCom
             info.rootKey = HKEY_CURRENT_USER;
             // For example driver key "X" and Explorer give Software\CybeTo\X\SkyAddIn, value
             // PrinterName_Explorer.
-            info.keyStr = "Software\\CybeTo\\" + driverKeyName + "\\" + keyName_Sub;
+            info.keyStr = "Software\\CybeTo\\" + driverKeyName + "\\" + subKeyName;
             info.nameStr = valueName;
 
             StringBuilder errTitle = new StringBuilder(Application.ProductName);
@@ -127,7 +127,7 @@ namespace commonCom
             }
 
             // explorerの場合は各officeの値をコピーする
-            if ((PrinterPropertyType.Explorer == SPPType))
+            if (PrinterPropertyType.Explorer == SPPType)
             {
                 // Only the Explorer choice is propagated to the Office add-in values.
                 SetUsePrinterForOffice(info);
@@ -138,17 +138,17 @@ namespace commonCom
         /// Copies the Explorer printer name to the Word, Excel and PowerPoint values when
         /// OfficeSameSetting is nonzero.
         /// </summary>
-        private static int SetUsePrinterForOffice(registryInfo sorceInfo)
+        private static int SetUsePrinterForOffice(registryInfo sourceInfo)
         {
-            int result = 0;
-            int SameSetting = 0;
+            int result = SUCCESS;
+            int sameSetting = 0;
 
-            string keyName = sorceInfo.keyStr;
+            string keyName = sourceInfo.keyStr;
             object rValue = RegistryUtility.CurrentUserGetValue("OfficeSameSetting", keyName );
             // A missing OfficeSameSetting is created as 1, so by default the Office add-ins follow
             // the Explorer printer.
             if (rValue == null) {
-                RegistryUtility.CurrentUserSetValue(keyName, "OfficeSameSetting", (int)1);
+                RegistryUtility.CurrentUserSetValue(keyName, "OfficeSameSetting", 1);
                 rValue = RegistryUtility.CurrentUserGetValue("OfficeSameSetting", keyName );
                 if (rValue == null)
                 {
@@ -156,17 +156,17 @@ namespace commonCom
                 }
             }
 
-            SameSetting = Convert.ToInt32(rValue);
-            if (0 == SameSetting) {
+            sameSetting = Convert.ToInt32(rValue);
+            if (0 == sameSetting) {
                 return SUCCESS;
             }
 
             // Struct copy: same root and key, only nameStr changes per target.
-            registryInfo destInfo = sorceInfo;
+            registryInfo destInfo = sourceInfo;
 
             // wordのAddIn
             destInfo.nameStr = "PrinterName_Word";
-            result = SPDCopyPrinterName(ref sorceInfo, ref destInfo);
+            result = SPDCopyPrinterName(ref sourceInfo, ref destInfo);
             if (result != SUCCESS) {
                 MessageBox.Show("Printer setting failed. [Word]", Application.ProductName,
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -174,15 +174,15 @@ namespace commonCom
 
             // excelのAddIn
             destInfo.nameStr = "PrinterName_Excel";
-            result = SPDCopyPrinterName(ref sorceInfo, ref destInfo);
+            result = SPDCopyPrinterName(ref sourceInfo, ref destInfo);
             if (result != SUCCESS) {
                 MessageBox.Show("Printer setting failed. [Excel]", Application.ProductName,
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
-            // powr pointのAddIn
+            // power pointのAddIn
             destInfo.nameStr = "PrinterName_PPT";
-            result = SPDCopyPrinterName(ref sorceInfo, ref destInfo);
+            result = SPDCopyPrinterName(ref sourceInfo, ref destInfo);
             if (result != SUCCESS) {
                 MessageBox.Show("Printer setting failed. [Power Point]", Application.ProductName,
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -197,9 +197,9 @@ namespace commonCom
         /// プリンタ名を取得する
         /// CurrentUser
         /// </summary>
-        public static int GetPrinterName(ref string pritnerName, PrinterPropertyType PPType)
+        public static int GetPrinterName(ref string printerName, PrinterPropertyType PPType)
         {
-            int result = 0;
+            int result = SUCCESS;
 
             //  ドライバ名を取得する。
             string driverNameString = "";
@@ -228,7 +228,7 @@ namespace commonCom
             }
 
             //戻り値
-            pritnerName = printerNameString.ToString();
+            printerName = printerNameString;
             return result;
         }
 
@@ -357,13 +357,13 @@ namespace commonCom
                     }
                     if (methodName.Equals("ShowPrintProperty")) {
                         mi.Invoke(obj, p);
-                        return 0;
+                        return SUCCESS;
                     }
                 }
             } catch (Exception) {}
 
-            Utilitys.systemError("Error:WelveVel.dll", Utilitys.getExeFile());
-            return -1;
+            Utilitys.systemError("Error:" + MODULE_NAME, Utilitys.getExeFile());
+            return ERROR;
         }
     }
 
