@@ -18,46 +18,46 @@ namespace AxNordaRio
             // A null field plus one handler gives that handler alone, so the field needs no
             // starting value; after the last Remove it returns to null and must be null-checked
             // before it is raised.
-            add { ag = (_IGalmeZoControlEvents_OnSelectedFormFieldEventHandler)System.Delegate.Combine(ag, value); }
+            add { OnOnSelectedFormFieldEvent = (_IGalmeZoControlEvents_OnSelectedFormFieldEventHandler)System.Delegate.Combine(OnOnSelectedFormFieldEvent, value); }
             // Remove takes out only the last matching occurrence, so a handler added twice stays
             // subscribed after one removal.
-            remove { ag = (_IGalmeZoControlEvents_OnSelectedFormFieldEventHandler)System.Delegate.Remove(ag, value); }
+            remove { OnOnSelectedFormFieldEvent = (_IGalmeZoControlEvents_OnSelectedFormFieldEventHandler)System.Delegate.Remove(OnOnSelectedFormFieldEvent, value); }
         }
 
         public event _IGalmeZoControlEvents_OnInkDecryptPasswordRequiredEventHandler OnInkDecryptPasswordRequired
         {
-            add { ah = (_IGalmeZoControlEvents_OnInkDecryptPasswordRequiredEventHandler)System.Delegate.Combine(ah, value); }
-            remove { ah = (_IGalmeZoControlEvents_OnInkDecryptPasswordRequiredEventHandler)System.Delegate.Remove(ah, value); }
+            add { OnOnInkDecryptPasswordRequiredEvent = (_IGalmeZoControlEvents_OnInkDecryptPasswordRequiredEventHandler)System.Delegate.Combine(OnOnInkDecryptPasswordRequiredEvent, value); }
+            remove { OnOnInkDecryptPasswordRequiredEvent = (_IGalmeZoControlEvents_OnInkDecryptPasswordRequiredEventHandler)System.Delegate.Remove(OnOnInkDecryptPasswordRequiredEvent, value); }
         }
 
         public event _IGalmeZoControlEvents_OnAreaSelectEventHandler OnAreaSelect
         {
-            add { ai = (_IGalmeZoControlEvents_OnAreaSelectEventHandler)System.Delegate.Combine(ai, value); }
-            remove { ai = (_IGalmeZoControlEvents_OnAreaSelectEventHandler)System.Delegate.Remove(ai, value); }
+            add { OnOnAreaSelectEvent = (_IGalmeZoControlEvents_OnAreaSelectEventHandler)System.Delegate.Combine(OnOnAreaSelectEvent, value); }
+            remove { OnOnAreaSelectEvent = (_IGalmeZoControlEvents_OnAreaSelectEventHandler)System.Delegate.Remove(OnOnAreaSelectEvent, value); }
         }
 
         public event _IGalmeZoControlEvents_OnAttachedInfoPasswordRequiredEventHandler OnAttachedInfoPasswordRequired
         {
-            add { aj = (_IGalmeZoControlEvents_OnAttachedInfoPasswordRequiredEventHandler)System.Delegate.Combine(aj, value); }
-            remove { aj = (_IGalmeZoControlEvents_OnAttachedInfoPasswordRequiredEventHandler)System.Delegate.Remove(aj, value); }
+            add { OnOnAttachedInfoPasswordRequiredEvent = (_IGalmeZoControlEvents_OnAttachedInfoPasswordRequiredEventHandler)System.Delegate.Combine(OnOnAttachedInfoPasswordRequiredEvent, value); }
+            remove { OnOnAttachedInfoPasswordRequiredEvent = (_IGalmeZoControlEvents_OnAttachedInfoPasswordRequiredEventHandler)System.Delegate.Remove(OnOnAttachedInfoPasswordRequiredEvent, value); }
         }
 
         public event _IGalmeZoControlEvents_OnRichMediaActivationEventHandler OnRichMediaActivation
         {
-            add { ak = (_IGalmeZoControlEvents_OnRichMediaActivationEventHandler)System.Delegate.Combine(ak, value); }
-            remove { ak = (_IGalmeZoControlEvents_OnRichMediaActivationEventHandler)System.Delegate.Remove(ak, value); }
+            add { OnOnRichMediaActivationEvent = (_IGalmeZoControlEvents_OnRichMediaActivationEventHandler)System.Delegate.Combine(OnOnRichMediaActivationEvent, value); }
+            remove { OnOnRichMediaActivationEvent = (_IGalmeZoControlEvents_OnRichMediaActivationEventHandler)System.Delegate.Remove(OnOnRichMediaActivationEvent, value); }
         }
 
         public event _IGalmeZoControlEvents_OnSelectCanceledEventHandler OnSelectCanceled
         {
-            add { al = (_IGalmeZoControlEvents_OnSelectCanceledEventHandler)System.Delegate.Combine(al, value); }
-            remove { al = (_IGalmeZoControlEvents_OnSelectCanceledEventHandler)System.Delegate.Remove(al, value); }
+            add { OnOnSelectCanceledEvent = (_IGalmeZoControlEvents_OnSelectCanceledEventHandler)System.Delegate.Combine(OnOnSelectCanceledEvent, value); }
+            remove { OnOnSelectCanceledEvent = (_IGalmeZoControlEvents_OnSelectCanceledEventHandler)System.Delegate.Remove(OnOnSelectCanceledEvent, value); }
         }
 
         public event _IGalmeZoControlEvents_OnAttachedInfoPasswordRequiredExEventHandler OnAttachedInfoPasswordRequiredEx
         {
-            add { am = (_IGalmeZoControlEvents_OnAttachedInfoPasswordRequiredExEventHandler)System.Delegate.Combine(am, value); }
-            remove { am = (_IGalmeZoControlEvents_OnAttachedInfoPasswordRequiredExEventHandler)System.Delegate.Remove(am, value); }
+            add { OnOnAttachedInfoPasswordRequiredExEvent = (_IGalmeZoControlEvents_OnAttachedInfoPasswordRequiredExEventHandler)System.Delegate.Combine(OnOnAttachedInfoPasswordRequiredExEvent, value); }
+            remove { OnOnAttachedInfoPasswordRequiredExEvent = (_IGalmeZoControlEvents_OnAttachedInfoPasswordRequiredExEventHandler)System.Delegate.Remove(OnOnAttachedInfoPasswordRequiredExEvent, value); }
         }
 
         /// <summary>
@@ -79,8 +79,7 @@ namespace AxNordaRio
             // The integer result is handed back unchanged, so the caller has to read it as the
             // control's own status code; this wrapper never turns a failure code into an
             // exception.
-            int ret = ocx.GetEncryptedPassword(out pass);
-            return ret;
+            return ocx.GetEncryptedPassword(out pass);
         }
 
         /// <summary>
@@ -94,8 +93,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("OpenByEncryptedPassword", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.OpenByEncryptedPassword(bstrOpenFileName, pass, openMode);
-            return ret;
+            return ocx.OpenByEncryptedPassword(bstrOpenFileName, pass, openMode);
         }
 
         public virtual int GetFormFieldInfo(int page, out String formFieldInfo)
@@ -105,8 +103,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("GetFormFieldInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.GetFormFieldInfo(page, out formFieldInfo);
-            return ret;
+            return ocx.GetFormFieldInfo(page, out formFieldInfo);
         }
 
         /// <summary>
@@ -120,8 +117,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("EncryptString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.EncryptString(src, out dest);
-            return ret;
+            return ocx.EncryptString(src, out dest);
         }
 
         public virtual int DecryptString(System.Array src, out System.Array dest)
@@ -131,8 +127,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("DecryptString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.DecryptString(src, out dest);
-            return ret;
+            return ocx.DecryptString(src, out dest);
         }
 
         public virtual int EndPencilAnnotation()
@@ -142,8 +137,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("EndPencilAnnotation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.EndPencilAnnotation();
-            return ret;
+            return ocx.EndPencilAnnotation();
         }
         
         /// <summary>
@@ -157,8 +151,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("Pdf2MultiPageTiff2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.Pdf2MultiPageTiff2(saveStr, startPage, endPage, mag);
-            return ret;
+            return ocx.Pdf2MultiPageTiff2(saveStr, startPage, endPage, mag);
         }
 
         public virtual int SetExtractConditionEx(NordaRio.SPExtractCondition extractCondition)
@@ -168,8 +161,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("SetExtractConditionEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.SetExtractConditionEx(extractCondition);
-            return ret;
+            return ocx.SetExtractConditionEx(extractCondition);
         }
 
         public virtual int AddFlexiblePageNumber(NordaRio.SPPageNumber pageNumber)
@@ -179,8 +171,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("AddFlexiblePageNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.AddFlexiblePageNumber(pageNumber);
-            return ret;
+            return ocx.AddFlexiblePageNumber(pageNumber);
         }
 
         /// <summary>
@@ -195,8 +186,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("CountFlexiblePageNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.CountFlexiblePageNumber(out count);
-            return ret;
+            return ocx.CountFlexiblePageNumber(out count);
         }
 
         public virtual int GetFlexiblePageNumber(int index, out NordaRio.SPPageNumber pageNumber)
@@ -206,8 +196,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("GetFlexiblePageNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.GetFlexiblePageNumber(index, out pageNumber);
-            return ret;
+            return ocx.GetFlexiblePageNumber(index, out pageNumber);
         }
 
         public virtual int UpdateFlexiblePageNumber(int index)
@@ -217,8 +206,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("UpdateFlexiblePageNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.UpdateFlexiblePageNumber(index);
-            return ret;
+            return ocx.UpdateFlexiblePageNumber(index);
         }
 
         /// <summary>
@@ -232,8 +220,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("RemoveFlexiblePageNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.RemoveFlexiblePageNumber(index);
-            return ret;
+            return ocx.RemoveFlexiblePageNumber(index);
         }
 
         public virtual int CreatePdfSeal(NordaRio.SPImage image, NordaRio.SPSec sec, String saveFileName)
@@ -243,8 +230,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("CreatePdfSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.CreatePdfSeal(image, sec, saveFileName);
-            return ret;
+            return ocx.CreatePdfSeal(image, sec, saveFileName);
         }
 
         /// <summary>
@@ -257,8 +243,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("CollectSealInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.CollectSealInfo(collect, out count);
-            return ret;
+            return ocx.CollectSealInfo(collect, out count);
         }
 
         public virtual int GetPdfSealInfo(NordaRio.SPSealInfo sealInfo, out NordaRio.SPImage sealImage)
@@ -268,8 +253,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("GetPdfSealInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.GetPdfSealInfo(sealInfo, out sealImage);
-            return ret;
+            return ocx.GetPdfSealInfo(sealInfo, out sealImage);
         }
 
         public virtual int GetSealInfo(int index, out NordaRio.SPImage sealImage)
@@ -279,8 +263,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("GetSealInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.GetSealInfo(index, out sealImage);
-            return ret;
+            return ocx.GetSealInfo(index, out sealImage);
         }
 
         public virtual int ImprintSeal(NordaRio.SPSealInfo sealInfo)
@@ -290,8 +273,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("ImprintSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.ImprintSeal(sealInfo);
-            return ret;
+            return ocx.ImprintSeal(sealInfo);
         }
 
         /// <summary>
@@ -305,8 +287,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("SetAttachedInfoPassword", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.SetAttachedInfoPassword(password, bRetryEnd);
-            return ret;
+            return ocx.SetAttachedInfoPassword(password, bRetryEnd);
         }
 
         public virtual int ExtractSealImage(NordaRio.SPSealImageExtractCondition condition)
@@ -316,8 +297,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("ExtractSealImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.ExtractSealImage(condition);
-            return ret;
+            return ocx.ExtractSealImage(condition);
         }
 
         public virtual int SetSelectModeEx(NordaRio.SPSelectMode info)
@@ -327,8 +307,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("SetSelectModeEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.SetSelectModeEx(info);
-            return ret;
+            return ocx.SetSelectModeEx(info);
         }
 
         public virtual int ContinueSelectMode()
@@ -338,8 +317,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("ContinueSelectMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.ContinueSelectMode();
-            return ret;
+            return ocx.ContinueSelectMode();
         }
 
         public virtual int SaveRichMediaData(int page, short index, String filepath)
@@ -349,8 +327,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("SaveRichMediaData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.SaveRichMediaData(page, index, filepath);
-            return ret;
+            return ocx.SaveRichMediaData(page, index, filepath);
         }
 
         public virtual int Pdf2ImageEx(NordaRio.SPPdf2ImageInfo info)
@@ -360,8 +337,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("Pdf2ImageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.Pdf2ImageEx(info);
-            return ret;
+            return ocx.Pdf2ImageEx(info);
         }
 
         public virtual int SaveAsPdfAEx(String strSaveFileName, int color, int option, int pdfaLevel)
@@ -371,8 +347,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("SaveAsPdfAEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.SaveAsPdfAEx(strSaveFileName, color, option, pdfaLevel);
-            return ret;
+            return ocx.SaveAsPdfAEx(strSaveFileName, color, option, pdfaLevel);
         }
 
         /// <summary>
@@ -386,8 +361,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("SaveAsStreamPdfAEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.SaveAsStreamPdfAEx(out buff, out size, color, option, pdfaLevel);
-            return ret;
+            return ocx.SaveAsStreamPdfAEx(out buff, out size, color, option, pdfaLevel);
         }
         
         public virtual int GetFormLayoutInfo(out String formLayoutInfo)
@@ -397,8 +371,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("GetFormLayoutInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.GetFormLayoutInfo(out formLayoutInfo);
-            return ret;
+            return ocx.GetFormLayoutInfo(out formLayoutInfo);
         }
         public virtual int ChangePdfSealInfo(NordaRio.SPSealInfo sealInfo, NordaRio.SPSec sec)
         {
@@ -407,8 +380,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("ChangePdfSealInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.ChangePdfSealInfo(sealInfo, sec);
-            return ret;
+            return ocx.ChangePdfSealInfo(sealInfo, sec);
         }
 
         /// <summary>
@@ -422,8 +394,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("SetDisableState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.SetDisableState(edit, annot, docIDER, docNWT, email, sig, search, rms, webdav, redact, textEdit, timer, pdfa, saveImage, bookmark, navi);
-            return ret;
+            return ocx.SetDisableState(edit, annot, docIDER, docNWT, email, sig, search, rms, webdav, redact, textEdit, timer, pdfa, saveImage, bookmark, navi);
         }
         
         public virtual int CheckPdf(String strOpenFileName, int standard)
@@ -433,8 +404,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("CheckPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.CheckPdf(strOpenFileName, standard);
-            return ret;
+            return ocx.CheckPdf(strOpenFileName, standard);
         }
 
         public virtual int ResetPasswordLocal(String password, bool bRetryEnd)
@@ -444,8 +414,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("ResetPasswordLocal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.ResetPasswordLocal(password, bRetryEnd);
-            return ret;
+            return ocx.ResetPasswordLocal(password, bRetryEnd);
         }
         /// <summary>
         /// parent is passed as a raw int, so any window handle given here must fit in 32 bits.
@@ -457,8 +426,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("Print2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.Print2(parent);
-            return ret;
+            return ocx.Print2(parent);
         }
 
         /// <summary>
@@ -472,8 +440,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("SetPeriodPDF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.SetPeriodPDF(strPdfPath, num, year, month, day, updateMirror);
-            return ret;
+            return ocx.SetPeriodPDF(strPdfPath, num, year, month, day, updateMirror);
         }
         public virtual int CancelPrint()
         {
@@ -482,8 +449,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("CancelPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.CancelPrint();
-            return ret;
+            return ocx.CancelPrint();
         }
         /// <summary>
         /// width and height are forwarded as doubles; the units are whatever the control expects,
@@ -496,8 +462,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("ResizePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.ResizePage(startPage, endPage, width, height);
-            return ret;
+            return ocx.ResizePage(startPage, endPage, width, height);
         }
 
         public virtual int RemoveBlankPage()
@@ -507,8 +472,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("RemoveBlankPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.RemoveBlankPage();
-            return ret;
+            return ocx.RemoveBlankPage();
         }
         public virtual int InsertClipBoardData()
         {
@@ -517,8 +481,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("InsertClipBoardData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.InsertClipBoardData();
-            return ret;
+            return ocx.InsertClipBoardData();
         }
         
         public virtual int GetPageRotate(int nPage, out int rotate)
@@ -528,8 +491,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("GetPageRotate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.GetPageRotate(nPage, out rotate);
-            return ret;
+            return ocx.GetPageRotate(nPage, out rotate);
         }
         public virtual int GetFormFieldXML2(int nPage, bool bNotXfa, out String inputFormInfo)
         {
@@ -538,8 +500,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("GetFormFieldXML2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.GetFormFieldXML2(nPage, bNotXfa, out inputFormInfo);
-            return ret;
+            return ocx.GetFormFieldXML2(nPage, bNotXfa, out inputFormInfo);
         }
         public virtual int DoWacomSignature(out int ec) 
         {
@@ -548,8 +509,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("DoWacomSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.DoWacomSignature(out ec);
-            return ret;
+            return ocx.DoWacomSignature(out ec);
         }
 
         /// <summary>
@@ -563,8 +523,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("GetPageLabelsInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.GetPageLabelsInfo(out info);
-            return ret;
+            return ocx.GetPageLabelsInfo(out info);
         }
         
         public virtual int SetPageLabelsInfo(NordaRio.SPPageLabelsInfo info)
@@ -574,8 +533,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("SetPageLabelsInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.SetPageLabelsInfo(info);
-            return ret;
+            return ocx.SetPageLabelsInfo(info);
         }
         
         /// <summary>
@@ -589,8 +547,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("GetLayerInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.GetLayerInfo(out layerInfo, getType);
-            return ret;
+            return ocx.GetLayerInfo(out layerInfo, getType);
         }
 
         public virtual int SetLayerInfo(NordaRio.SPLayerInfo layerInfo, short setType) 
@@ -600,8 +557,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("SetLayerInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.SetLayerInfo(layerInfo, setType);
-            return ret;
+            return ocx.SetLayerInfo(layerInfo, setType);
         }
         public virtual int NextView()
         {
@@ -610,8 +566,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("NextView", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.NextView();
-            return ret;
+            return ocx.NextView();
         }
         public virtual int PreviousView()
         {
@@ -620,8 +575,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("PreviousView", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.PreviousView();
-            return ret;
+            return ocx.PreviousView();
         }
         
         /// <summary>
@@ -635,8 +589,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("GotoDestination", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.GotoDestination(target, isPageHistory);
-            return ret;
+            return ocx.GotoDestination(target, isPageHistory);
         }
 
         public virtual int Pdf2JpegImage(String saveStr, int nPage, float mag, int quality)
@@ -646,8 +599,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("Pdf2JpegImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.Pdf2JpegImage(saveStr, nPage, mag, quality);
-            return ret;
+            return ocx.Pdf2JpegImage(saveStr, nPage, mag, quality);
         }
         
         /// <summary>
@@ -661,8 +613,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("Pdf2JpegImageRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.Pdf2JpegImageRect(saveStr, nPage, mag,quality, orignX, orignY, rectWidth, rectHeight);
-            return ret;
+            return ocx.Pdf2JpegImageRect(saveStr, nPage, mag,quality, orignX, orignY, rectWidth, rectHeight);
         }
 
         /// <summary>
@@ -676,8 +627,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("Pdf2JpegImageStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.Pdf2JpegImageStream(out image, nPage, mag, quality);
-            return ret;
+            return ocx.Pdf2JpegImageStream(out image, nPage, mag, quality);
         }
         
         public virtual int Pdf2JpegImageStreamRect(out System.Array image, int nPage, float mag, int quality, int orignX, int orignY, int rectWidth, int rectHeight)
@@ -687,8 +637,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("Pdf2JpegImageStreamRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.Pdf2JpegImageStreamRect(out image, nPage, mag, quality, orignX, orignY, rectWidth, rectHeight);
-            return ret;
+            return ocx.Pdf2JpegImageStreamRect(out image, nPage, mag, quality, orignX, orignY, rectWidth, rectHeight);
         }
         
         public virtual int GetMaxCachePageArea(out uint area)
@@ -698,8 +647,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("GetMaxCachePageArea", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.GetMaxCachePageArea(out area);
-            return ret;
+            return ocx.GetMaxCachePageArea(out area);
         }
         
         /// <summary>
@@ -713,8 +661,7 @@ namespace AxNordaRio
                 throw new AxHost.InvalidActiveXStateException("SetMaxCachePageArea", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int ret = ocx.SetMaxCachePageArea(area);
-            return ret;
+            return ocx.SetMaxCachePageArea(area);
         }
     }
 }

@@ -19,10 +19,9 @@ namespace AxNordaRio
                 // and never a silent no-op.
                 throw new InvalidActiveXStateException("SetDisableStateEx", ActiveXInvokeKind.MethodInvoke);
             }
-            // The casts on already-int arguments change nothing at run time. The eighteen flags
-            // are passed in the declared order, so reordering parameters here silently swaps which
-            // feature each value reaches.
-            return ocx.SetDisableStateEx((int)edit, (int)annot, (int)docIDER, (int)docNWT, (int)email, (int)sig, (int)search, (int)rms, (int)webdav, (int)redact, (int)textEdit, (int)timer, (int)pdfa, (int)saveImage, (int)bookmark, (int)navi, (int)print, (int)pencil);
+            // The eighteen flags are passed in the declared order, so reordering parameters here
+            // silently swaps which feature each value reaches.
+            return ocx.SetDisableStateEx(edit, annot, docIDER, docNWT, email, sig, search, rms, webdav, redact, textEdit, timer, pdfa, saveImage, bookmark, navi, print, pencil);
         }
 
         public virtual int DoCreateThinkBoard(out int ec)
@@ -44,7 +43,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("InkGetData", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.InkGetData((int)dataType, out inkData);
+            return ocx.InkGetData(dataType, out inkData);
         }
 
         public virtual int InkDataInsert(SPInkData inkData)
@@ -171,7 +170,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("SetExtractInkCondition", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.SetExtractInkCondition((int)intPage, (int)extractType);
+            return ocx.SetExtractInkCondition(intPage, extractType);
         }
 
         public virtual int InkGetPenCount(out int penCount)
@@ -195,7 +194,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("InkGetPenTabletInfo", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.InkGetPenTabletInfo((int)penIndex, out name, out capabilities);
+            return ocx.InkGetPenTabletInfo(penIndex, out name, out capabilities);
         }
 
         /// <summary>
@@ -267,7 +266,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("GetVersionString", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetVersionString((ushort)format);
+            return ocx.GetVersionString(format);
         }
 
         /// <summary>
@@ -282,7 +281,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("SaveAsString", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.SaveAsString((ushort)option, (ushort)encoding, (ushort)format);
+            return ocx.SaveAsString(option, encoding, format);
         }
 
         /// <summary>
@@ -296,7 +295,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("CheckRequiredFormField", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.CheckRequiredFormField((ushort)format);
+            return ocx.CheckRequiredFormField(format);
         }
 
         /// <summary>
@@ -310,7 +309,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("SetInkFormMode", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.SetInkFormMode((bool)enable, formModeInfo);
+            return ocx.SetInkFormMode(enable, formModeInfo);
         }
 
         public virtual int ClearFormField(string fieldName)
@@ -334,7 +333,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("InkEnableToAllTextForm", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.InkEnableToAllTextForm((bool)enable, inputInfo);
+            return ocx.InkEnableToAllTextForm(enable, inputInfo);
         }
 
         public virtual int InsertAllTextFormData(SPInkData inkData)
@@ -354,7 +353,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("ImportAnnotation", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.ImportAnnotation(annotInfoPath, (short)format);
+            return ocx.ImportAnnotation(annotInfoPath, format);
         }
 
         public virtual int ExportAnnotation(string annotInfoPath, short format)
@@ -364,7 +363,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("ExportAnnotation", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.ExportAnnotation(annotInfoPath, (short)format);
+            return ocx.ExportAnnotation(annotInfoPath, format);
         }
 
         /// <summary>
@@ -378,7 +377,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("OpenWithInitialViewInfo", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.OpenWithInitialViewInfo(bstrOpenFileName, pass, (int)openMode, initview);
+            return ocx.OpenWithInitialViewInfo(bstrOpenFileName, pass, openMode, initview);
         }
 
         /// <summary>
@@ -395,7 +394,7 @@ namespace AxNordaRio
             }
             // The size is passed separately from the buffer and is not checked here against the
             // buffer's actual length. Keeping the two consistent is up to the caller.
-            return ocx.OpenStreamWithInitialViewInfo(ref pdf, size, pass, (int)openMode, initview);
+            return ocx.OpenStreamWithInitialViewInfo(ref pdf, size, pass, openMode, initview);
         }
 
         public virtual int SetApplicationVersion(string applicationVersion)
@@ -470,7 +469,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("AddAnnotationAsFileAttachment", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.AddAnnotationAsFileAttachment(bstrImageFile, bstrImageFileName, (int)pageNo, (double)x1, (double)y1, (double)x2, (double)y2);
+            return ocx.AddAnnotationAsFileAttachment(bstrImageFile, bstrImageFileName, pageNo, x1, y1, x2, y2);
         }
 
         public virtual int SaveAsEx(SPSaveInfo info)
@@ -534,7 +533,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("Pdf2MultiPageCMYKTiff", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.Pdf2MultiPageCMYKTiff(saveStr, iccProfile, (int)startPage, (int)endPage, (float)mag);
+            return ocx.Pdf2MultiPageCMYKTiff(saveStr, iccProfile, startPage, endPage, mag);
         }
 
         /// <summary>
@@ -548,7 +547,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("GetPageInfo", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetPageInfo((int)page, pageinfo);
+            return ocx.GetPageInfo(page, pageinfo);
         }
 
         public virtual int GetInitialPrintInfo(out SPInitialPrint initprint)
@@ -588,7 +587,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("SetTextDecoType", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.SetTextDecoType((int)decoType);
+            return ocx.SetTextDecoType(decoType);
         }
 
         /// <summary>
@@ -603,7 +602,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("MovePage", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.MovePage((int)intMovePos, ref intPageList);
+            return ocx.MovePage(intMovePos, ref intPageList);
         }
 
         /// <summary>
@@ -662,7 +661,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("ShowFormData", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.ShowFormData(mainTag, (int)mainIndex, mainVersion, childTag, (int)childIndex, (float)minFontSize);
+            return ocx.ShowFormData(mainTag, mainIndex, mainVersion, childTag, childIndex, minFontSize);
         }
 
         /// <summary>
@@ -676,7 +675,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("RemoveTextUpperY", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.RemoveTextUpperY((int)lPageNo, (double)fy);
+            return ocx.RemoveTextUpperY(lPageNo, fy);
         }
 
         /// <summary>
@@ -689,7 +688,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("RemoveTextLowerY", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.RemoveTextLowerY((int)lPageNo, (double)fy);
+            return ocx.RemoveTextLowerY(lPageNo, fy);
         }
 
         public virtual int FormPrint()
@@ -747,7 +746,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("SetImageCacheLimit", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.SetImageCacheLimit((int)size);
+            return ocx.SetImageCacheLimit(size);
         }
 
         public virtual int GetRenderingWarning(out int warn)
@@ -781,7 +780,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("GetEmbeddedFileInfo", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetEmbeddedFileInfo((short)index, out info);
+            return ocx.GetEmbeddedFileInfo(index, out info);
         }
 
         /// <summary>
@@ -804,7 +803,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("OpenEmbeddedFile", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.OpenEmbeddedFile((short)index);
+            return ocx.OpenEmbeddedFile(index);
         }
 
         public virtual int SaveEmbeddedFile(short index, string filepath)
@@ -814,7 +813,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("SaveEmbeddedFile", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.SaveEmbeddedFile((short)index, filepath);
+            return ocx.SaveEmbeddedFile(index, filepath);
         }
 
         /// <summary>
@@ -828,7 +827,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("DeleteEmbeddedFile", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.DeleteEmbeddedFile((short)index);
+            return ocx.DeleteEmbeddedFile(index);
         }
 
         public virtual int SetEmbeddedFileInfo(short index, SPEmbeddedFileInfo info)
@@ -838,7 +837,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("SetEmbeddedFileInfo", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.SetEmbeddedFileInfo((short)index, info);
+            return ocx.SetEmbeddedFileInfo(index, info);
         }
 
         public virtual int RemovePdfaAttribute()
@@ -868,7 +867,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("AddPrintTextForm", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.AddPrintTextForm(formData, format, (short)pos, (double)dMoveX, (double)dMoveY);
+            return ocx.AddPrintTextForm(formData, format, pos, dMoveX, dMoveY);
         }
 
         /// <summary>
@@ -895,7 +894,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("GetAnnotationInfo", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetAnnotationInfo(page, (short)index, out info);
+            return ocx.GetAnnotationInfo(page, index, out info);
         }
 
         /// <summary>
@@ -923,7 +922,7 @@ namespace AxNordaRio
             {
                 throw new InvalidActiveXStateException("SetTextHighlight", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.SetTextHighlight(result, (bool)bHighlight);
+            return ocx.SetTextHighlight(result, bHighlight);
         }
 
         public virtual int AddAnnotation(SPAnnotationInfo info)

@@ -23,8 +23,7 @@ namespace AxNordaRio
 			// The int returned is the viewer's own result code and is passed through unchanged; no
 			// wrapper in this class turns a failing code into an exception, so callers must check
 			// it.
-			int AddSignatureRet = ocx.AddSignature(sig);
-			return AddSignatureRet;
+			return ocx.AddSignature(sig);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.GetSigStatus"/>
@@ -36,8 +35,7 @@ namespace AxNordaRio
 			}
 			// status is written by the viewer and is only meaningful when the returned code
 			// reports success.
-			int GetSigStatusRet = ocx.GetSigStatus(intIndex, out status);
-			return GetSigStatusRet;
+			return ocx.GetSigStatus(intIndex, out status);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.ScrollPage"/>
@@ -47,8 +45,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScrollPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ScrollPageRet = ocx.ScrollPage(bPageUp);
-			return ScrollPageRet;
+			return ocx.ScrollPage(bPageUp);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.RotatePage"/>
@@ -60,8 +57,7 @@ namespace AxNordaRio
 			}
 			// setAngle is passed as a 16-bit value, so angles outside the short range cannot be
 			// expressed from here.
-			int RotatePageRet = ocx.RotatePage(setAngle, startPage, endPage);
-			return RotatePageRet;
+			return ocx.RotatePage(setAngle, startPage, endPage);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.HasLTS"/>
@@ -73,8 +69,7 @@ namespace AxNordaRio
 			}
 			// As with the other out parameters, bLTS is valid only when the returned code reports
 			// success.
-			int HasLTSRet = ocx.HasLTS(out bLTS);
-			return HasLTSRet;
+			return ocx.HasLTS(out bLTS);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.AddPrintText"/>
@@ -86,8 +81,7 @@ namespace AxNordaRio
 			}
 			// The page range is handed over as given; this wrapper does no ordering or bounds
 			// check on startPage and endPage.
-			int AddPrintTextRet = ocx.AddPrintText(textData, startPage, endPage);
-			return AddPrintTextRet;
+			return ocx.AddPrintText(textData, startPage, endPage);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.GetInitialViewInfo"/>
@@ -98,8 +92,7 @@ namespace AxNordaRio
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetInitialViewInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// initview is filled by the viewer; read it only after checking the returned code.
-			int GetInitialViewInfoRet = ocx.GetInitialViewInfo(out initview);
-			return GetInitialViewInfoRet;
+			return ocx.GetInitialViewInfo(out initview);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.SetInitialViewInfo"/>
@@ -109,8 +102,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInitialViewInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int SetInitialViewInfoRet = ocx.SetInitialViewInfo(initview);
-			return SetInitialViewInfoRet;
+			return ocx.SetInitialViewInfo(initview);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.GetInputXmlData"/>
@@ -121,8 +113,7 @@ namespace AxNordaRio
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetInputXmlData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// pXML comes back as a marshaled string and may be null when the call fails.
-			int GetInputXmlDataRet = ocx.GetInputXmlData(out pXML);
-			return GetInputXmlDataRet;
+			return ocx.GetInputXmlData(out pXML);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.SaveAsImagePDF"/>
@@ -134,8 +125,7 @@ namespace AxNordaRio
 			}
 			// intResolution and intColorMode are passed through as given, with no range check
 			// here.
-			int SaveAsImagePDFRet = ocx.SaveAsImagePDF(strSaveFileName, intResolution, intColorMode, bTextInsert);
-			return SaveAsImagePDFRet;
+			return ocx.SaveAsImagePDF(strSaveFileName, intResolution, intColorMode, bTextInsert);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.StopCacheMaking"/>
@@ -145,8 +135,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StopCacheMaking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int StopCacheMakingRet = ocx.StopCacheMaking();
-			return StopCacheMakingRet;
+			return ocx.StopCacheMaking();
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.StartCacheMaking"/>
@@ -156,8 +145,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartCacheMaking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int StartCacheMakingRet = ocx.StartCacheMaking();
-			return StartCacheMakingRet;
+			return ocx.StartCacheMaking();
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.InppletActivate"/>
@@ -181,8 +169,7 @@ namespace AxNordaRio
 			}
 			// pLang is set by the viewer for the named font and holds no defined value when the
 			// call fails.
-			int GetFontLanguageRet = ocx.GetFontLanguage(strFontName, out pLang);
-			return GetFontLanguageRet;
+			return ocx.GetFontLanguage(strFontName, out pLang);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.FindRedact"/>
@@ -194,8 +181,7 @@ namespace AxNordaRio
 			}
 			// The search settings are forwarded as given; an empty or null findText reaches the
 			// viewer unchecked.
-			int FindRedactRet = ocx.FindRedact(findText, bCaseSensitive, bWholeWord);
-			return FindRedactRet;
+			return ocx.FindRedact(findText, bCaseSensitive, bWholeWord);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.RedactApply"/>
@@ -205,8 +191,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RedactApply", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int RedactApplyRet = ocx.RedactApply();
-			return RedactApplyRet;
+			return ocx.RedactApply();
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.GetPageBoundaryInfo"/>
@@ -218,8 +203,7 @@ namespace AxNordaRio
 			}
 			// The out argument comes first and the page number second, the reverse of the other
 			// page getters; keep this order when calling.
-			int GetPageBoundaryInfoRet = ocx.GetPageBoundaryInfo(out info, intPage);
-			return GetPageBoundaryInfoRet;
+			return ocx.GetPageBoundaryInfo(out info, intPage);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.SetPageBoundaryInfo"/>
@@ -229,8 +213,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPageBoundaryInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int SetPageBoundaryInfoRet = ocx.SetPageBoundaryInfo(info);
-			return SetPageBoundaryInfoRet;
+			return ocx.SetPageBoundaryInfo(info);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.SetPdf2ImageSecurity"/>
@@ -241,8 +224,7 @@ namespace AxNordaRio
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPdf2ImageSecurity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The string is handed to the viewer as given; this wrapper keeps no copy.
-			int SetPdf2ImageSecurityRet = ocx.SetPdf2ImageSecurity(pass);
-			return SetPdf2ImageSecurityRet;
+			return ocx.SetPdf2ImageSecurity(pass);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.Pdf2ImageBitmap"/>
@@ -254,8 +236,7 @@ namespace AxNordaRio
 			}
 			// pdata is an untyped System.Array filled by the viewer; the caller must cast its
 			// elements and should check the result code before using it.
-			int Pdf2ImageBitmapRet = ocx.Pdf2ImageBitmap(out pdata, nPage, mag);
-			return Pdf2ImageBitmapRet;
+			return ocx.Pdf2ImageBitmap(out pdata, nPage, mag);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.Next"/>
@@ -265,8 +246,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Next", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int NextRet = ocx.Next();
-			return NextRet;
+			return ocx.Next();
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.Previous"/>
@@ -276,8 +256,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Previous", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int PreviousRet = ocx.Previous();
-			return PreviousRet;
+			return ocx.Previous();
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.FirstPage"/>
@@ -287,8 +266,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FirstPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int FirstPageRet = ocx.FirstPage();
-			return FirstPageRet;
+			return ocx.FirstPage();
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.LastPage"/>
@@ -298,8 +276,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LastPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int LastPageRet = ocx.LastPage();
-			return LastPageRet;
+			return ocx.LastPage();
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.ViewNavigator"/>
@@ -309,8 +286,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewNavigator", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ViewNavigatorRet = ocx.ViewNavigator(item);
-			return ViewNavigatorRet;
+			return ocx.ViewNavigator(item);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.ViewToolbar"/>
@@ -320,8 +296,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewToolbar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ViewToolbarRet = ocx.ViewToolbar(item);
-			return ViewToolbarRet;
+			return ocx.ViewToolbar(item);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.Open"/>
@@ -332,8 +307,7 @@ namespace AxNordaRio
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Open", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// openMode is forwarded untouched; its meaning is set by the viewer.
-			int OpenRet = ocx.Open(bstrOpenFileName, pass, openMode);
-			return OpenRet;
+			return ocx.Open(bstrOpenFileName, pass, openMode);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.Close"/>
@@ -343,8 +317,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Close", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int CloseRet = ocx.Close();
-			return CloseRet;
+			return ocx.Close();
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.PageDispMode"/>
@@ -354,8 +327,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PageDispMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int PageDispModeRet = ocx.PageDispMode(imode);
-			return PageDispModeRet;
+			return ocx.PageDispMode(imode);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.OpenStream"/>
@@ -367,8 +339,7 @@ namespace AxNordaRio
 			}
 			// pdf is passed by reference along with an explicit size, so size must match the data
 			// in pdf; no check is done here.
-			int OpenStreamRet = ocx.OpenStream(ref pdf, size, pass, openMode);
-			return OpenStreamRet;
+			return ocx.OpenStream(ref pdf, size, pass, openMode);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.GetDocInfo"/>
@@ -378,8 +349,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDocInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int GetDocInfoRet = ocx.GetDocInfo(out info);
-			return GetDocInfoRet;
+			return ocx.GetDocInfo(out info);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.GetSecurity"/>
@@ -389,8 +359,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSecurity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int GetSecurityRet = ocx.GetSecurity(out sec);
-			return GetSecurityRet;
+			return ocx.GetSecurity(out sec);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.GetSigCount"/>
@@ -400,8 +369,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSigCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int GetSigCountRet = ocx.GetSigCount(out count);
-			return GetSigCountRet;
+			return ocx.GetSigCount(out count);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.GetCertData"/>
@@ -413,8 +381,7 @@ namespace AxNordaRio
 			}
 			// pCert and pLen are by reference, so both are inputs and outputs; read them only
 			// after checking the returned code.
-			int GetCertDataRet = ocx.GetCertData(index, ref pCert, ref pLen);
-			return GetCertDataRet;
+			return ocx.GetCertData(index, ref pCert, ref pLen);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.GetSigInfo"/>
@@ -424,8 +391,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSigInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int GetSigInfoRet = ocx.GetSigInfo(index, out info);
-			return GetSigInfoRet;
+			return ocx.GetSigInfo(index, out info);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.ResetPassword"/>
@@ -436,8 +402,7 @@ namespace AxNordaRio
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResetPassword", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Both arguments are passed through; what bRetryEnd does is decided by the viewer.
-			int ResetPasswordRet = ocx.ResetPassword(password, bRetryEnd);
-			return ResetPasswordRet;
+			return ocx.ResetPassword(password, bRetryEnd);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.Print"/>
@@ -447,8 +412,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Print", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int PrintRet = ocx.Print();
-			return PrintRet;
+			return ocx.Print();
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.FindString"/>
@@ -458,8 +422,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int FindStringRet = ocx.FindString(findText, bSearchDown, bCaseSensitive, bWholeWord);
-			return FindStringRet;
+			return ocx.FindString(findText, bSearchDown, bCaseSensitive, bWholeWord);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.SelectAllText"/>
@@ -469,8 +432,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectAllText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int SelectAllTextRet = ocx.SelectAllText();
-			return SelectAllTextRet;
+			return ocx.SelectAllText();
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.CopySelectedText"/>
@@ -480,8 +442,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CopySelectedText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int CopySelectedTextRet = ocx.CopySelectedText();
-			return CopySelectedTextRet;
+			return ocx.CopySelectedText();
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.UnselectText"/>
@@ -491,8 +452,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UnselectText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int UnselectTextRet = ocx.UnselectText();
-			return UnselectTextRet;
+			return ocx.UnselectText();
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.VerifySignature"/>
@@ -502,8 +462,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int VerifySignatureRet = ocx.VerifySignature(index, page);
-			return VerifySignatureRet;
+			return ocx.VerifySignature(index, page);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.SignatureHistory"/>
@@ -513,8 +472,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignatureHistory", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int SignatureHistoryRet = ocx.SignatureHistory();
-			return SignatureHistoryRet;
+			return ocx.SignatureHistory();
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.SetUILanguage"/>
@@ -525,8 +483,7 @@ namespace AxNordaRio
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUILanguage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// dllPath is forwarded as given; whether the file exists is not checked here.
-			int SetUILanguageRet = ocx.SetUILanguage(dllPath);
-			return SetUILanguageRet;
+			return ocx.SetUILanguage(dllPath);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.GetFileLength"/>
@@ -538,8 +495,7 @@ namespace AxNordaRio
 			}
 			// length is unsigned, matching the viewer's interface; it is valid only after a
 			// successful call.
-			int GetFileLengthRet = ocx.GetFileLength(out length);
-			return GetFileLengthRet;
+			return ocx.GetFileLength(out length);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.PrintEx"/>
@@ -549,8 +505,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int PrintExRet = ocx.PrintEx(print);
-			return PrintExRet;
+			return ocx.PrintEx(print);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.DoSignature"/>
@@ -562,8 +517,7 @@ namespace AxNordaRio
 			}
 			// key travels by reference with its size given separately as a short, so keysize must
 			// describe key correctly and cannot exceed the short range.
-			int DoSignatureRet = ocx.DoSignature(ref key, keysize);
-			return DoSignatureRet;
+			return ocx.DoSignature(ref key, keysize);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.DoSeal"/>
@@ -574,8 +528,7 @@ namespace AxNordaRio
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoSeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Same rules as DoSignature: key by reference, size as a short.
-			int DoSealRet = ocx.DoSeal(ref key, keysize, isHybrid);
-			return DoSealRet;
+			return ocx.DoSeal(ref key, keysize, isHybrid);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.GetFontInfo"/>
@@ -586,8 +539,7 @@ namespace AxNordaRio
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFontInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The page number comes first and the out struct second, unlike GetPageBoundaryInfo.
-			int GetFontInfoRet = ocx.GetFontInfo(intPageNo, out ifPdfFontInfo);
-			return GetFontInfoRet;
+			return ocx.GetFontInfo(intPageNo, out ifPdfFontInfo);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.SetUILanguageEx"/>
@@ -597,8 +549,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUILanguageEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int SetUILanguageExRet = ocx.SetUILanguageEx(langId, dllPath);
-			return SetUILanguageExRet;
+			return ocx.SetUILanguageEx(langId, dllPath);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.SetSecurity"/>
@@ -608,8 +559,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSecurity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int SetSecurityRet = ocx.SetSecurity(sec);
-			return SetSecurityRet;
+			return ocx.SetSecurity(sec);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.SaveAs"/>
@@ -619,8 +569,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveAs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int SaveAsRet = ocx.SaveAs(strSaveFileName, option);
-			return SaveAsRet;
+			return ocx.SaveAs(strSaveFileName, option);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.RemovePage"/>
@@ -631,8 +580,7 @@ namespace AxNordaRio
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RemovePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The range is forwarded unchecked; ordering and bounds are left to the viewer.
-			int RemovePageRet = ocx.RemovePage(intStartPage, intEndPage);
-			return RemovePageRet;
+			return ocx.RemovePage(intStartPage, intEndPage);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.SetApplicationName"/>
@@ -642,8 +590,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetApplicationName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int SetApplicationNameRet = ocx.SetApplicationName(applicationName);
-			return SetApplicationNameRet;
+			return ocx.SetApplicationName(applicationName);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.SetProductName"/>
@@ -653,8 +600,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetProductName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int SetProductNameRet = ocx.SetProductName(productName);
-			return SetProductNameRet;
+			return ocx.SetProductName(productName);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.SavePage"/>
@@ -664,8 +610,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SavePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int SavePageRet = ocx.SavePage(saveFile, intStartPage, intEndPage);
-			return SavePageRet;
+			return ocx.SavePage(saveFile, intStartPage, intEndPage);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.AddPdf"/>
@@ -677,8 +622,7 @@ namespace AxNordaRio
 			}
 			// intInsertPos and the page range are forwarded unchecked; pass is for the added
 			// document.
-			int AddPdfRet = ocx.AddPdf(originaldoc, intStartPage, intEndPage, intInsertPos, pass);
-			return AddPdfRet;
+			return ocx.AddPdf(originaldoc, intStartPage, intEndPage, intInsertPos, pass);
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.SwapPage"/>
@@ -688,8 +632,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SwapPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int SwapPageRet = ocx.SwapPage(intFirstPage, intSecondPage);
-			return SwapPageRet;
+			return ocx.SwapPage(intFirstPage, intSecondPage);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.Undo"/>
@@ -699,8 +642,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Undo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int UndoRet = ocx.Undo();
-			return UndoRet;
+			return ocx.Undo();
 		}
 		/// <summary>
 		/// Export arguments used in <see cref="NordaRio.IGalmeZoControl.DoAnnotation"/>
@@ -711,8 +653,7 @@ namespace AxNordaRio
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoAnnotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Two codes come back: the returned value and ec; neither is interpreted here.
-			int DoAnnotationRet = ocx.DoAnnotation(type, out ec);
-			return DoAnnotationRet;
+			return ocx.DoAnnotation(type, out ec);
 		}
 		/// <summary>
 		/// Export argument used in <see cref="NordaRio.IGalmeZoControl.ShowPageEditDlg"/>
@@ -722,8 +663,7 @@ namespace AxNordaRio
 			if (ocx == null) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowPageEditDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ShowPageEditDlgRet = ocx.ShowPageEditDlg(editMode);
-			return ShowPageEditDlgRet;
+			return ocx.ShowPageEditDlg(editMode);
 		}
 		/// <summary>
 		/// Connects the viewer's event interface to a new multicaster so its notifications reach

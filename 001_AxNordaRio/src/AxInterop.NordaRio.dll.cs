@@ -26,8 +26,7 @@ namespace AxNordaRio
             // Margins go to the control as doubles in the order left, top, right, bottom. If the
             // parameter order changes, the margins will be applied to the wrong edges without any
             // error.
-            System.Int32 rvalue = ocx.AddPrintTextFormEx(formData, printData, printUser, dMarginLeft, dMarginTop, dMarginRight, dMarginBottom);
-            return rvalue;
+            return ocx.AddPrintTextFormEx(formData, printData, printUser, dMarginLeft, dMarginTop, dMarginRight, dMarginBottom);
         }
 
         public virtual NordaRio.SPCertInfoCollection EnumCert(System.String storName, System.Int16 chkflg, System.Int16 cRLMode, System.Int16 keyusage)
@@ -36,8 +35,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("EnumCert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            NordaRio.SPCertInfoCollection rvalue = ocx.EnumCert(storName, chkflg, cRLMode, keyusage);
-            return rvalue;
+            return ocx.EnumCert(storName, chkflg, cRLMode, keyusage);
         }
 
         public virtual NordaRio.SPCertInfoCollection SearchCert(System.String storName, System.String name, System.String email, System.Int16 chkflg, System.Int16 cRLMode, System.Int16 keyusage)
@@ -46,8 +44,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SearchCert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            NordaRio.SPCertInfoCollection rvalue = ocx.SearchCert(storName, name, email, chkflg, cRLMode, keyusage);
-            return rvalue;
+            return ocx.SearchCert(storName, name, email, chkflg, cRLMode, keyusage);
         }
 
         public virtual System.Int32 AddSignatureCertInStore(NordaRio.SPSignatureCertInStore sig)
@@ -56,8 +53,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("AddSignatureCertInStore", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.AddSignatureCertInStore(sig);
-            return rvalue;
+            return ocx.AddSignatureCertInStore(sig);
         }
 
         /// <summary>
@@ -74,8 +70,7 @@ namespace AxNordaRio
             }
             // The control fills pages through the out parameter. The returned status and the page
             // count are separate values.
-            System.Int32 rvalue = ocx.JobPrintEx(filename, print, out pages);
-            return rvalue;
+            return ocx.JobPrintEx(filename, print, out pages);
         }
 
         public virtual System.Int32 JobPrintBlankPage(NordaRio.SPPage page)
@@ -84,8 +79,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("JobPrintBlankPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.JobPrintBlankPage(page);
-            return rvalue;
+            return ocx.JobPrintBlankPage(page);
         }
 
         public virtual System.Int32 JobEjectPage(System.Int32 range)
@@ -94,8 +88,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("JobEjectPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.JobEjectPage(range);
-            return rvalue;
+            return ocx.JobEjectPage(range);
         }
 
         public virtual System.Int32 AddPdfEx(System.String filename, System.String pass, NordaRio.SPOutlineItem item)
@@ -104,8 +97,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("AddPdfEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.AddPdfEx(filename, pass, item);
-            return rvalue;
+            return ocx.AddPdfEx(filename, pass, item);
         }
 
         public virtual System.Int32 InsertWatermark(NordaRio.SPWatermarkInfo info)
@@ -114,8 +106,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("InsertWatermark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.InsertWatermark(info);
-            return rvalue;
+            return ocx.InsertWatermark(info);
         }
 
         /// <summary>
@@ -128,8 +119,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("GetPdfInformation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.GetPdfInformation(filename, out pdfInfo);
-            return rvalue;
+            return ocx.GetPdfInformation(filename, out pdfInfo);
         }
 
         public virtual System.Int32 RemoveWhiteBackground(System.Int32 startPage, System.Int32 endPage)
@@ -138,8 +128,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("RemoveWhiteBackground", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.RemoveWhiteBackground(startPage, endPage);
-            return rvalue;
+            return ocx.RemoveWhiteBackground(startPage, endPage);
         }
 
         /// <summary>
@@ -155,8 +144,7 @@ namespace AxNordaRio
             }
             // The ref pair is forwarded as is. Whatever the control writes to buff and size is
             // what the caller gets back.
-            System.Int32 rvalue = ocx.SaveAsStream(ref buff, ref size, option);
-            return rvalue;
+            return ocx.SaveAsStream(ref buff, ref size, option);
         }
 
         public virtual System.Int32 SaveOverWrite(System.Int32 option)
@@ -165,8 +153,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SaveOverWrite", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SaveOverWrite(option);
-            return rvalue;
+            return ocx.SaveOverWrite(option);
         }
 
         /// <summary>
@@ -179,8 +166,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SetCancelFlag", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SetCancelFlag(bCancel);
-            return rvalue;
+            return ocx.SetCancelFlag(bCancel);
         }
 
         /// <summary>
@@ -193,8 +179,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("Pdf2ImageStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.Pdf2ImageStream(out image, nPage, mag, format);
-            return rvalue;
+            return ocx.Pdf2ImageStream(out image, nPage, mag, format);
         }
 
         /// <summary>
@@ -207,8 +192,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("IsJavaScriptOpnAct", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.IsJavaScriptOpnAct(out bJs);
-            return rvalue;
+            return ocx.IsJavaScriptOpnAct(out bJs);
         }
 
         /// <summary>
@@ -221,8 +205,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("IsJavaScriptTrgEvt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.IsJavaScriptTrgEvt(page, out bJs);
-            return rvalue;
+            return ocx.IsJavaScriptTrgEvt(page, out bJs);
         }
 
         public virtual System.Int32 GetExtensions(out System.String strExtens)
@@ -231,8 +214,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("GetExtensions", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.GetExtensions(out strExtens);
-            return rvalue;
+            return ocx.GetExtensions(out strExtens);
         }
 
         public virtual System.Int32 GetFormFieldXML(System.Int32 nPage, out System.String inputFormInfo)
@@ -241,8 +223,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("GetFormFieldXML", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.GetFormFieldXML(nPage, out inputFormInfo);
-            return rvalue;
+            return ocx.GetFormFieldXML(nPage, out inputFormInfo);
         }
 
         /// <summary>
@@ -256,8 +237,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("Pdf2ImageRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.Pdf2ImageRect(saveStr, nPage, mag, orignX, orignY, rectWidth, rectHeight);
-            return rvalue;
+            return ocx.Pdf2ImageRect(saveStr, nPage, mag, orignX, orignY, rectWidth, rectHeight);
         }
 
         /// <summary>
@@ -270,8 +250,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("Pdf2ImageStreamRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.Pdf2ImageStreamRect(out image, nPage, mag, format, orignX, orignY, rectWidth, rectHeight);
-            return rvalue;
+            return ocx.Pdf2ImageStreamRect(out image, nPage, mag, format, orignX, orignY, rectWidth, rectHeight);
         }
 
         /// <summary>
@@ -284,8 +263,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SaveAsPdfA", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SaveAsPdfA(strSaveFileName, color, option);
-            return rvalue;
+            return ocx.SaveAsPdfA(strSaveFileName, color, option);
         }
 
         /// <summary>
@@ -298,8 +276,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SaveAsStreamPdfA", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SaveAsStreamPdfA(out buff, out size, color, option);
-            return rvalue;
+            return ocx.SaveAsStreamPdfA(out buff, out size, color, option);
         }
 
         public virtual System.Int32 ImportXml(System.String cstrDataFilePath)
@@ -308,8 +285,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("ImportXml", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.ImportXml(cstrDataFilePath);
-            return rvalue;
+            return ocx.ImportXml(cstrDataFilePath);
         }
 
         public virtual System.Int32 SetViewerInitialOption(NordaRio.SPInitialView initview)
@@ -318,8 +294,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SetViewerInitialOption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SetViewerInitialOption(initview);
-            return rvalue;
+            return ocx.SetViewerInitialOption(initview);
         }
 
         /// <summary>
@@ -332,8 +307,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("setTimeLimit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.setTimeLimit(strPdfId, strPdfPath, strEncryptKey);
-            return rvalue;
+            return ocx.setTimeLimit(strPdfId, strPdfPath, strEncryptKey);
         }
 
         /// <summary>
@@ -346,8 +320,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("CheckPassword", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.CheckPassword(password, bOwnerPass, out bCorrect);
-            return rvalue;
+            return ocx.CheckPassword(password, bOwnerPass, out bCorrect);
         }
 
         /// <summary>
@@ -360,8 +333,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("JobStart", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.JobStart(print);
-            return rvalue;
+            return ocx.JobStart(print);
         }
 
         /// <summary>
@@ -374,8 +346,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("JobEnd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.JobEnd();
-            return rvalue;
+            return ocx.JobEnd();
         }
 
         public virtual System.Int32 JobPrint(System.String filename)
@@ -384,8 +355,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("JobPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.JobPrint(filename);
-            return rvalue;
+            return ocx.JobPrint(filename);
         }
 
         /// <summary>
@@ -397,8 +367,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("Pdf2Image", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.Pdf2Image(saveStr, nPage, mag);
-            return rvalue;
+            return ocx.Pdf2Image(saveStr, nPage, mag);
         }
 
         public virtual System.Int32 ShowFindDlg()
@@ -407,8 +376,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("ShowFindDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.ShowFindDlg();
-            return rvalue;
+            return ocx.ShowFindDlg();
         }
 
         public virtual System.Int32 CreateNewDocument(NordaRio.SPPage page)
@@ -417,8 +385,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("CreateNewDocument", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.CreateNewDocument(page);
-            return rvalue;
+            return ocx.CreateNewDocument(page);
         }
 
         /// <summary>
@@ -431,8 +398,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("Pdf2MultiPageTiff", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.Pdf2MultiPageTiff(saveStr, startPage, endPage);
-            return rvalue;
+            return ocx.Pdf2MultiPageTiff(saveStr, startPage, endPage);
         }
 
         public virtual System.Int32 RemoveDocInfo()
@@ -441,8 +407,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("RemoveDocInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.RemoveDocInfo();
-            return rvalue;
+            return ocx.RemoveDocInfo();
         }
 
         public virtual System.Int32 ChangeDocInfo(NordaRio.SPDocInfo info)
@@ -451,8 +416,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("ChangeDocInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.ChangeDocInfo(info);
-            return rvalue;
+            return ocx.ChangeDocInfo(info);
         }
 
         /// <summary>
@@ -465,8 +429,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("TextInsert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.TextInsert(intPage, dX, dY, dWidth, dHeight, dStartIndent, dLastIndent, strText, strFontName, dFontSize, dSpacing, dR, dG, dB, bBold, bItalic, bHorizontal, iLang, irender, bBehind, dTransRatio, iBlendMode);
-            return rvalue;
+            return ocx.TextInsert(intPage, dX, dY, dWidth, dHeight, dStartIndent, dLastIndent, strText, strFontName, dFontSize, dSpacing, dR, dG, dB, bBold, bItalic, bHorizontal, iLang, irender, bBehind, dTransRatio, iBlendMode);
         }
 
         /// <summary>
@@ -480,8 +443,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("TextInsertEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.TextInsertEx(intPage, dX, dY, dWidth, dHeight, dStartIndent, dLastIndent, strText, strFontName, dFontSize, dSpacing, dR, dG, dB, bBold, bItalic, bHorizontal, eM11, eM12, eM21, eM22, iLang, irender, bBehind, dTransRatio, iBlendMode);
-            return rvalue;
+            return ocx.TextInsertEx(intPage, dX, dY, dWidth, dHeight, dStartIndent, dLastIndent, strText, strFontName, dFontSize, dSpacing, dR, dG, dB, bBold, bItalic, bHorizontal, eM11, eM12, eM21, eM22, iLang, irender, bBehind, dTransRatio, iBlendMode);
         }
 
         public virtual System.Int32 AddText(NordaRio.SPTextData textData)
@@ -490,8 +452,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("AddText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.AddText(textData);
-            return rvalue;
+            return ocx.AddText(textData);
         }
 
         public virtual System.Int32 AddPageText(System.String bstrXmlPath)
@@ -500,8 +461,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("AddPageText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.AddPageText(bstrXmlPath);
-            return rvalue;
+            return ocx.AddPageText(bstrXmlPath);
         }
 
         /// <summary>
@@ -513,8 +473,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("GetTextWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.GetTextWidth(bstrText, bstrFontName, dFontSize, dSpacing, iLang, out dWidth);
-            return rvalue;
+            return ocx.GetTextWidth(bstrText, bstrFontName, dFontSize, dSpacing, iLang, out dWidth);
         }
 
         public virtual System.Int32 SetMode(System.Int32 mode)
@@ -523,8 +482,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SetMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SetMode(mode);
-            return rvalue;
+            return ocx.SetMode(mode);
         }
 
         public virtual System.Int32 SetSelectMode(System.Int32 mode)
@@ -533,8 +491,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SetSelectMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SetSelectMode(mode);
-            return rvalue;
+            return ocx.SetSelectMode(mode);
         }
 
         public virtual System.Int32 SettingAnnot(NordaRio.SPAnnotSetting psetting)
@@ -543,8 +500,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SettingAnnot", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SettingAnnot(psetting);
-            return rvalue;
+            return ocx.SettingAnnot(psetting);
         }
 
         public virtual System.Int32 Save(System.String strSaveFileName, System.Int32 option)
@@ -553,8 +509,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("Save", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.Save(strSaveFileName, option);
-            return rvalue;
+            return ocx.Save(strSaveFileName, option);
         }
 
         /// <summary>
@@ -567,8 +522,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("BeginPath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.BeginPath(intPage);
-            return rvalue;
+            return ocx.BeginPath(intPage);
         }
 
         /// <summary>
@@ -581,8 +535,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("EndPath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.EndPath();
-            return rvalue;
+            return ocx.EndPath();
         }
 
         public virtual System.Int32 SetFillColor(NordaRio.SPColor color)
@@ -591,8 +544,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SetFillColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SetFillColor(color);
-            return rvalue;
+            return ocx.SetFillColor(color);
         }
 
         public virtual System.Int32 SetPen(NordaRio.SPPen pen)
@@ -601,8 +553,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SetPen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SetPen(pen);
-            return rvalue;
+            return ocx.SetPen(pen);
         }
 
         public virtual System.Int32 SetStrokeColor(NordaRio.SPColor color)
@@ -611,8 +562,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SetStrokeColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SetStrokeColor(color);
-            return rvalue;
+            return ocx.SetStrokeColor(color);
         }
 
         public virtual System.Int32 AddLine(NordaRio.SPLine line)
@@ -621,8 +571,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("AddLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.AddLine(line);
-            return rvalue;
+            return ocx.AddLine(line);
         }
 
         public virtual System.Int32 AddRectangle(NordaRio.SPRect rect)
@@ -631,8 +580,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("AddRectangle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.AddRectangle(rect);
-            return rvalue;
+            return ocx.AddRectangle(rect);
         }
 
         public virtual System.Int32 AddBezier(NordaRio.SPBezier bezier)
@@ -641,8 +589,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("AddBezier", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.AddBezier(bezier);
-            return rvalue;
+            return ocx.AddBezier(bezier);
         }
 
         public virtual System.Int32 SetFontListCache(System.String path)
@@ -651,8 +598,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SetFontListCache", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SetFontListCache(path);
-            return rvalue;
+            return ocx.SetFontListCache(path);
         }
 
         public virtual System.Int32 RemoveText(System.Int32 lPageNo)
@@ -661,8 +607,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("RemoveText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.RemoveText(lPageNo);
-            return rvalue;
+            return ocx.RemoveText(lPageNo);
         }
 
         public virtual System.Int32 ReverseText(System.Int32 lPageNo)
@@ -671,8 +616,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("ReverseText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.ReverseText(lPageNo);
-            return rvalue;
+            return ocx.ReverseText(lPageNo);
         }
 
         /// <summary>
@@ -685,8 +629,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SetExtractCondition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SetExtractCondition(intPage, intUnit, intLineThreshold, intHorizontalThreshold, intCharactrKind);
-            return rvalue;
+            return ocx.SetExtractCondition(intPage, intUnit, intLineThreshold, intHorizontalThreshold, intCharactrKind);
         }
 
         /// <summary>
@@ -699,8 +642,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("TextExtract", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.TextExtract(out intPage, out dX, out dY, out dWidth, out dHeight, out dStartIndent, out dLastIndent, out strText, out strFontName, out dFontSize, out dSpacing, out dR, out dG, out dB, out bBold, out bItalic, out bHorizontal);
-            return rvalue;
+            return ocx.TextExtract(out intPage, out dX, out dY, out dWidth, out dHeight, out dStartIndent, out dLastIndent, out strText, out strFontName, out dFontSize, out dSpacing, out dR, out dG, out dB, out bBold, out bItalic, out bHorizontal);
         }
 
         /// <summary>
@@ -713,8 +655,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("TextExtractEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.TextExtractEx(out intPage, out dX, out dY, out dWidth, out dHeight, out dStartIndent, out dLastIndent, out strText, out strFontName, out dFontSize, out dSpacing, out dR, out dG, out dB, out bBold, out bItalic, out bHorizontal, out eM11, out eM12, out eM21, out eM22);
-            return rvalue;
+            return ocx.TextExtractEx(out intPage, out dX, out dY, out dWidth, out dHeight, out dStartIndent, out dLastIndent, out strText, out strFontName, out dFontSize, out dSpacing, out dR, out dG, out dB, out bBold, out bItalic, out bHorizontal, out eM11, out eM12, out eM21, out eM22);
         }
 
         public virtual System.Int32 GetText(out NordaRio.SPTextData textData)
@@ -723,8 +664,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("GetText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.GetText(out textData);
-            return rvalue;
+            return ocx.GetText(out textData);
         }
 
         public virtual System.Int32 AddEmbeddedFile(System.String filepath, System.String desc)
@@ -733,8 +673,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("AddEmbeddedFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.AddEmbeddedFile(filepath, desc);
-            return rvalue;
+            return ocx.AddEmbeddedFile(filepath, desc);
         }
 
         public virtual System.Int32 GetBookmark(out NordaRio.SPOutlineCollection collection)
@@ -743,8 +682,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("GetBookmark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.GetBookmark(out collection);
-            return rvalue;
+            return ocx.GetBookmark(out collection);
         }
 
         public virtual System.Int32 SetBookmark(NordaRio.SPOutlineCollection collection)
@@ -753,8 +691,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("SetBookmark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.SetBookmark(collection);
-            return rvalue;
+            return ocx.SetBookmark(collection);
         }
 
         /// <summary>
@@ -767,8 +704,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("ImageExtract", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.ImageExtract(out intPage, out dX, out dY, out dWidth, out dHeight, ref byteImage, ref size);
-            return rvalue;
+            return ocx.ImageExtract(out intPage, out dX, out dY, out dWidth, out dHeight, ref byteImage, ref size);
         }
 
         public virtual System.Int32 GetImage(out NordaRio.SPImage image)
@@ -777,8 +713,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("GetImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.GetImage(out image);
-            return rvalue;
+            return ocx.GetImage(out image);
         }
 
         /// <summary>
@@ -791,8 +726,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("Image2Pdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.Image2Pdf(ref byteImage, size);
-            return rvalue;
+            return ocx.Image2Pdf(ref byteImage, size);
         }
 
         /// <summary>
@@ -805,8 +739,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("Image2PdfEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.Image2PdfEx(ref byteImage, size, dpi, pageWidth, pageHeight, aspectRatioflag);
-            return rvalue;
+            return ocx.Image2PdfEx(ref byteImage, size, dpi, pageWidth, pageHeight, aspectRatioflag);
         }
 
         public virtual System.Int32 ImageFile2Pdf(System.String imageFileName)
@@ -815,8 +748,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("ImageFile2Pdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.ImageFile2Pdf(imageFileName);
-            return rvalue;
+            return ocx.ImageFile2Pdf(imageFileName);
         }
 
         public virtual System.Int32 ImageFile2PdfEx(System.String imageFileName, System.UInt16 dpi, System.Double pageWidth, System.Double pageHeight, System.Int32 aspectRatioflag)
@@ -825,8 +757,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("ImageFile2PdfEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.ImageFile2PdfEx(imageFileName, dpi, pageWidth, pageHeight, aspectRatioflag);
-            return rvalue;
+            return ocx.ImageFile2PdfEx(imageFileName, dpi, pageWidth, pageHeight, aspectRatioflag);
         }
 
         public virtual System.Int32 Image2PdfSP(NordaRio.SPImage image)
@@ -835,8 +766,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("Image2PdfSP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.Image2PdfSP(image);
-            return rvalue;
+            return ocx.Image2PdfSP(image);
         }
 
         /// <summary>
@@ -849,8 +779,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("AddPdfStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.AddPdfStream(ref originaldoc, size, intStartPage, intEndPage, intInsertPos, pass);
-            return rvalue;
+            return ocx.AddPdfStream(ref originaldoc, size, intStartPage, intEndPage, intInsertPos, pass);
         }
 
         /// <summary>
@@ -863,8 +792,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("ImageInsert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.ImageInsert(intPage, locationX, locationY, width, height, ref bsImage, size, bstrImageFile, bBehind, dTransRatio, iBlendMode);
-            return rvalue;
+            return ocx.ImageInsert(intPage, locationX, locationY, width, height, ref bsImage, size, bstrImageFile, bBehind, dTransRatio, iBlendMode);
         }
 
         public virtual System.Int32 AddImage(NordaRio.SPImage image)
@@ -873,8 +801,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("AddImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.AddImage(image);
-            return rvalue;
+            return ocx.AddImage(image);
         }
 
         public virtual System.Int32 InsertPageNumber(NordaRio.SPPageNumber pageNumber)
@@ -883,8 +810,7 @@ namespace AxNordaRio
             {
                 throw new AxHost.InvalidActiveXStateException("InsertPageNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 rvalue = ocx.InsertPageNumber(pageNumber);
-            return rvalue;
+            return ocx.InsertPageNumber(pageNumber);
         }
     }
 }
