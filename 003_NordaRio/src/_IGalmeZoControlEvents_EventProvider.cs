@@ -31,7 +31,7 @@ namespace NordaRio {
             // the caller's lock is released in its finally block, and the next add tries the
             // lookup again.
             m_ConnectionPointContainer.FindConnectionPoint(ref iIDGalmeZoControlEvents, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             // The list is created only after the lookup succeeds, so a failed lookup never leaves
             // the list set while the connection point is still null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
