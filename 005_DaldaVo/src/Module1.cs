@@ -108,7 +108,7 @@ internal partial class Module1
         return *((CWinApp**) (((IntPtr) AfxGetModuleState()) + 4));
     }
 
-    internal static unsafe HICON__* cgr(CWinApp* a, uint nIDResource)
+    internal static unsafe HICON__* LoadIconResource(CWinApp* a, uint nIDResource)
     {
         ushort id = (ushort) nIDResource;
         return LoadIconW(AfxFindResourceHandle(id, 14), id);
@@ -131,14 +131,14 @@ internal partial class Module1
         return dap();
     }
 
-    internal static unsafe int chb(CPropertyPageScroll* a)
+    internal static unsafe int ScrollPageOnInitDialog(CPropertyPageScroll* a)
     {
         cyu((CDialog*) a);
         GetClientRect(*((void**) (((IntPtr) a) + 0x20)), (void*) ((*((IntPtr*) (((IntPtr) a) + 0xc0))) + 0x18));
         return 1;
     }
 
-    internal static unsafe int chf(CPropertyPageScroll* a, uint wParam, int lParam)
+    internal static unsafe int OnScrollPageMouseWheel(CPropertyPageScroll* a, uint wParam, int lParam)
     {
         // The wheel delta is in the high word, in units of 120. Dividing by -120 turns one notch
         // forward into -1, so the content scrolls toward the start. A partial delta under 120
@@ -152,7 +152,7 @@ internal partial class Module1
         return chi(a, num);
     }
 
-    internal static unsafe int chh(CPropertyPageScroll* a, uint wParam, int lParam)
+    internal static unsafe int OnScrollPageKeyDown(CPropertyPageScroll* a, uint wParam, int lParam)
     {
         // VK_RIGHT (39) and VK_LEFT (37) scroll one step. Returns 1 when the key was consumed and
         // 0 otherwise.
@@ -174,7 +174,7 @@ internal partial class Module1
         return dap();
     }
 
-    internal static unsafe void chq(CPropPageDivision* a, CDataExchange* pDX)
+    internal static unsafe void DivisionPageDoDataExchange(CPropPageDivision* a, CDataExchange* pDX)
     {
         DDX_Control(pDX, 0x41d, (CWnd*) (((IntPtr) a) + 0xd0));
         DDX_Control(pDX, 0x3f3, (CWnd*) (((IntPtr) a) + 0xbd0));
@@ -208,7 +208,7 @@ internal partial class Module1
         DDX_Control(pDX, 0x406, (CWnd*) (((IntPtr) a) + 0xf70));
     }
 
-    internal static unsafe AFX_MSGMAP* chr(CPropPageDivision* a)
+    internal static unsafe AFX_MSGMAP* DivisionPageGetMessageMap(CPropPageDivision* a)
     {
         return chs();
     }
@@ -218,7 +218,7 @@ internal partial class Module1
         dbq((CPropertyPage*) a, 0);
     }
 
-    internal static unsafe int chu(CPropPageDivision* a)
+    internal static unsafe int OnSetActiveDivisionPage(CPropPageDivision* a)
     {
         SendMessageW(*((void**) (((IntPtr) dbp(GetParent(*((void**) (((IntPtr) a) + 0x20))))) + 0x20)), 0x8001, 2, 0);
         return dbo((CPropertyPage*) a);
@@ -238,7 +238,7 @@ internal partial class Module1
                 return;
 
             case 1:
-                cze((CWnd*) (((IntPtr) a) + 0x3d0), (int) 1);
+                cze((CWnd*) (((IntPtr) a) + 0x3d0), 1);
                 return;
 
             case 2:
@@ -246,7 +246,7 @@ internal partial class Module1
                 return;
 
             case 3:
-                cze((CWnd*) (((IntPtr) a) + 0xb50), (int) 1);
+                cze((CWnd*) (((IntPtr) a) + 0xb50), 1);
                 return;
 
             case 4:
@@ -254,34 +254,34 @@ internal partial class Module1
                 return;
 
             case 5:
-                cze((CWnd*) (((IntPtr) a) + 0xc50), (int) 1);
+                cze((CWnd*) (((IntPtr) a) + 0xc50), 1);
                 return;
 
             case 6:
                 cze((CWnd*) (((IntPtr) a) + 0xcd0), 0);
                 cze((CWnd*) (((IntPtr) a) + 0x350), 0);
-                cze((CWnd*) (((IntPtr) a) + 0xad0), (int) 1);
+                cze((CWnd*) (((IntPtr) a) + 0xad0), 1);
                 // EM_SETREADONLY (0xcf) with 1 makes the edit read-only even though it stays
                 // enabled.
                 SendMessageW(*((void**) (((IntPtr) a) + 0xaf0)), 0xcf, 1, 0);
                 return;
 
             case 7:
-                cze((CWnd*) (((IntPtr) a) + 0xcd0), (int) 1);
+                cze((CWnd*) (((IntPtr) a) + 0xcd0), 1);
                 SendMessageW(*((void**) (((IntPtr) a) + 0xcf0)), 0xcf, 1, 0);
-                cze((CWnd*) (((IntPtr) a) + 0x350), (int) 1);
+                cze((CWnd*) (((IntPtr) a) + 0x350), 1);
                 cze((CWnd*) (((IntPtr) a) + 0xad0), 0);
                 return;
 
             case 8:
-                cze((CWnd*) (((IntPtr) a) + 0xdd0), (int) 1);
+                cze((CWnd*) (((IntPtr) a) + 0xdd0), 1);
                 SendMessageW(*((void**) (((IntPtr) a) + 0xdf0)), 0xcf, 1, 0);
                 cze((CWnd*) (((IntPtr) a) + 0xd50), 0);
                 return;
 
             case 9:
                 cze((CWnd*) (((IntPtr) a) + 0xdd0), 0);
-                cze((CWnd*) (((IntPtr) a) + 0xd50), (int) 1);
+                cze((CWnd*) (((IntPtr) a) + 0xd50), 1);
                 return;
 
             case 10:
@@ -289,7 +289,7 @@ internal partial class Module1
                 return;
 
             case 11:
-                cze((CWnd*) (((IntPtr) a) + 0x950), (int) 1);
+                cze((CWnd*) (((IntPtr) a) + 0x950), 1);
                 return;
         }
         // Default reset: disables the option groups, then re-enables the controls at 0xad0 and
@@ -302,9 +302,9 @@ internal partial class Module1
         cze((CWnd*) (((IntPtr) a) + 0xcd0), 0);
         cze((CWnd*) (((IntPtr) a) + 0x350), 0);
         cze((CWnd*) (((IntPtr) a) + 0xd50), 0);
-        cze((CWnd*) (((IntPtr) a) + 0xad0), (int) 1);
+        cze((CWnd*) (((IntPtr) a) + 0xad0), 1);
         SendMessageW(*((void**) (((IntPtr) a) + 0xaf0)), 0xcf, 1, 0);
-        cze((CWnd*) (((IntPtr) a) + 0xdd0), (int) 1);
+        cze((CWnd*) (((IntPtr) a) + 0xdd0), 1);
         SendMessageW(*((void**) (((IntPtr) a) + 0xdf0)), 0xcf, 1, 0);
     }
 
@@ -362,15 +362,15 @@ internal partial class Module1
         chw(a, 8);
     }
 
-    internal static unsafe void cim(CPropPageDivision* a, tagNMHDR* pNMHDR, int* pResult)
+    internal static unsafe void OnDivisionListItemChanged(CPropPageDivision* a, tagNMHDR* pNMHDR, int* pResult)
     {
-        cio(a);
+        UpdateDivisionButtons(a);
         *pResult = 0;
     }
 
-    internal static unsafe void cin(CPropPageDivision* a, tagNMHDR* pNMHDR, int* pResult)
+    internal static unsafe void OnDivisionListClick(CPropPageDivision* a, tagNMHDR* pNMHDR, int* pResult)
     {
-        cio(a);
+        UpdateDivisionButtons(a);
         *pResult = 0;
     }
 
@@ -379,7 +379,7 @@ internal partial class Module1
     /// (LVM_GETITEMCOUNT). The selected count and the next selected index are requested but not
     /// used.
     /// </summary>
-    internal static unsafe void cio(CPropPageDivision* a)
+    internal static unsafe void UpdateDivisionButtons(CPropPageDivision* a)
     {
         int num = SendMessageW(*((void**) (((IntPtr) a) + 0xbf0)), 0x1004, 0, 0);
         SendMessageW(*((void**) (((IntPtr) a) + 0xbf0)), 0x1032, 0, 0);
@@ -394,9 +394,9 @@ internal partial class Module1
         }
         else
         {
-            cze((CWnd*) (((IntPtr) a) + 0x3d0), (int) 1);
-            cze((CWnd*) (((IntPtr) a) + 0x950), (int) 1);
-            cze((CWnd*) (((IntPtr) a) + 0xf70), (int) 1);
+            cze((CWnd*) (((IntPtr) a) + 0x3d0), 1);
+            cze((CWnd*) (((IntPtr) a) + 0x950), 1);
+            cze((CWnd*) (((IntPtr) a) + 0xf70), 1);
         }
     }
 
@@ -405,7 +405,7 @@ internal partial class Module1
         dbq((CPropertyPage*) a, 0);
     }
 
-    internal static unsafe void ciw(CPropPageDivision* a, tagNMHDR* pNMHDR, int* pResult)
+    internal static unsafe void OnDivisionListKeyDown(CPropPageDivision* a, tagNMHDR* pNMHDR, int* pResult)
     {
         // Reacts only to key code 0x2e (VK_DELETE), read from the key field of the notify block.
         // The result is always 0.
@@ -421,7 +421,7 @@ internal partial class Module1
     /// focus.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cix(CPropPageDivision* a)
+    internal static unsafe bool IsDivisionTextFocusFree(CPropPageDivision* a)
     {
         CWnd* some = dbp(GetFocus());
         if (some == null)
@@ -452,7 +452,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ciy(CPropPageDivision* a)
+    internal static unsafe bool IsDivisionListFocusFree(CPropPageDivision* a)
     {
         CWnd* some = dbp(GetFocus());
         if (some == null)
@@ -476,7 +476,7 @@ internal partial class Module1
     /// Writes or reads nCount ints in a CArchive, depending on the load flag (bit 0 at offset
     /// 0x18). A null buffer is allowed only when nCount is 0.
     /// </summary>
-    internal static unsafe void cje(CArchive* ar, int* pElements, int nCount)
+    internal static unsafe void SerializeElements(CArchive* ar, int* pElements, int nCount)
     {
         if ((nCount != 0) && (pElements == null))
         {
@@ -525,7 +525,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int cji(ATL.ak* pElement1, ushort** pElement2)
+    internal static unsafe int CompareElements(ATL.ak* pElement1, ushort** pElement2)
     {
         if ((pElement1 == null) || (pElement2 == null))
         {
@@ -536,7 +536,7 @@ internal partial class Module1
         return num;
     }
 
-    internal static unsafe CRect* cjj(CRect* a, tagRECT* lpSrcRect)
+    internal static unsafe CRect* RectConstruct(CRect* a, tagRECT* lpSrcRect)
     {
         CopyRect((tagRECT*) a, lpSrcRect);
         return a;
@@ -546,7 +546,7 @@ internal partial class Module1
     /// Assigns a copy of pSrc to the BSTR. Self-assignment is a no-op. The old string is freed
     /// before copying, and a null pSrc leaves the BSTR null.
     /// </summary>
-    internal static unsafe ATL.CComBSTR* cjk(ATL.CComBSTR* a, ushort* pSrc)
+    internal static unsafe ATL.CComBSTR* ComBstrAssignCopy(ATL.CComBSTR* a, ushort* pSrc)
     {
         ushort* dst = *((ushort**) a);
         if (pSrc != dst)
@@ -573,23 +573,23 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe CWaitCursor* cjn(CWaitCursor* a)
+    internal static unsafe CWaitCursor* WaitCursorConstruct(CWaitCursor* a)
     {
         dbi(*((void**) (((IntPtr) AfxGetModuleState()) + 4)));
         return a;
     }
 
-    internal static unsafe void cjo(CWnd* a, tagRECT* lpRect)
+    internal static unsafe void WndGetWindowRect(CWnd* a, tagRECT* lpRect)
     {
         GetWindowRect(*((void**) (((IntPtr) a) + 0x20)), lpRect);
     }
 
-    internal static unsafe int cjp(CImageList* a, HICON__* hIcon)
+    internal static unsafe int ImageListAddIcon(CImageList* a, HICON__* hIcon)
     {
         return ImageList_ReplaceIcon(*((void**) (((IntPtr) a) + 4)), -1, hIcon);
     }
 
-    internal static unsafe uint cjq(CImageList* a, uint cr)
+    internal static unsafe uint ImageListSetBkColor(CImageList* a, uint cr)
     {
         return ImageList_SetBkColor(*((void**) (((IntPtr) a) + 4)), cr);
     }
@@ -598,7 +598,7 @@ internal partial class Module1
     /// Measures a wide string within cchMax characters. If no terminator is found in range, it
     /// returns E_INVALIDARG and the length is 0. Example: "ab" with cchMax 5 gives length 2.
     /// </summary>
-    internal static unsafe int cjv(ushort* psz, uint cchMax, uint* pcchLength)
+    internal static unsafe int StringLengthWorkerW(ushort* psz, uint cchMax, uint* pcchLength)
     {
         int num = 0;
         uint num2 = cchMax;
@@ -636,7 +636,7 @@ internal partial class Module1
     /// <summary>
     /// Validates the destination size only. Zero, or more than cchMax, gives E_INVALIDARG.
     /// </summary>
-    internal static unsafe int cjw(ushort* pszDest, uint cchDest, uint cchMax)
+    internal static unsafe int StringValidateDestW(ushort* pszDest, uint cchDest, uint cchMax)
     {
         int num = 0;
         if ((cchDest == 0) || (cchDest > cchMax))
@@ -650,7 +650,7 @@ internal partial class Module1
     /// Validates the size, then measures the existing destination contents. pcchDestLength is
     /// written on the size failure without a null check, so callers must pass it.
     /// </summary>
-    internal static unsafe int cjx(ushort* pszDest, uint cchDest, uint* pcchDestLength, uint cchMax)
+    internal static unsafe int StringValidateDestAndLengthW(ushort* pszDest, uint cchDest, uint* pcchDestLength, uint cchMax)
     {
         int num = 0;
         if ((cchDest == 0) || (cchDest > cchMax))
@@ -700,7 +700,7 @@ internal partial class Module1
     /// null-terminates. If the destination fills up, the last character is replaced by the
     /// terminator and the result is STRSAFE_E_INSUFFICIENT_BUFFER with the text truncated.
     /// </summary>
-    internal static unsafe int cjy(ushort* pszDest, uint cchDest, uint* pcchNewDestLength, ushort* pszSrc, uint cchToCopy)
+    internal static unsafe int StringCopyWorkerW(ushort* pszDest, uint cchDest, uint* pcchNewDestLength, ushort* pszSrc, uint cchToCopy)
     {
         uint num2;
         ushort num4;
@@ -749,7 +749,7 @@ internal partial class Module1
     /// Formats into a buffer that has room for cchDest-1 characters plus a terminator. cchDest must
     /// be at least 1, because 0 wraps num2 to a huge value.
     /// </summary>
-    internal static unsafe int cjz(ushort* pszDest, uint cchDest, uint* pcchNewDestLength, ushort* pszFormat, sbyte* argList)
+    internal static unsafe int StringVPrintfWorkerW(ushort* pszDest, uint cchDest, uint* pcchNewDestLength, ushort* pszFormat, sbyte* argList)
     {
         uint num4;
         int num = 0;
@@ -782,7 +782,7 @@ internal partial class Module1
         return dap();
     }
 
-    internal static unsafe void ckg(CPropPageForm* a, CDataExchange* pDX)
+    internal static unsafe void FormPageDoDataExchange(CPropPageForm* a, CDataExchange* pDX)
     {
         DDX_Control(pDX, 0x419, (CWnd*) (((IntPtr) a) + 0xd0));
         DDX_Control(pDX, 0x418, (CWnd*) (((IntPtr) a) + 0x150));
@@ -812,7 +812,7 @@ internal partial class Module1
         DDX_Control(pDX, 0x42a, (CWnd*) (((IntPtr) a) + 0xd50));
     }
 
-    internal static unsafe AFX_MSGMAP* ckh(CPropPageForm* a)
+    internal static unsafe AFX_MSGMAP* FormPageGetMessageMap(CPropPageForm* a)
     {
         return cki();
     }
@@ -822,7 +822,7 @@ internal partial class Module1
     /// 0x2d0 when the first item is selected and the one at 0x350 when the last is, and both with a
     /// single item or no selection.
     /// </summary>
-    internal static unsafe void ckm(CPropPageForm* a)
+    internal static unsafe void UpdateFormButtons(CPropPageForm* a)
     {
         int num = SendMessageW(*((void**) (((IntPtr) a) + 0x170)), 0x1004, 0, 0);
         int num2 = SendMessageW(*((void**) (((IntPtr) a) + 0x170)), 0x1032, 0, 0);
@@ -837,11 +837,11 @@ internal partial class Module1
         }
         else
         {
-            cze((CWnd*) (((IntPtr) a) + 0x2d0), (int) 1);
-            cze((CWnd*) (((IntPtr) a) + 0x350), (int) 1);
-            cze((CWnd*) (((IntPtr) a) + 0x3d0), (int) 1);
-            cze((CWnd*) (((IntPtr) a) + 0x450), (int) 1);
-            cze((CWnd*) (((IntPtr) a) + 0xcd0), (int) 1);
+            cze((CWnd*) (((IntPtr) a) + 0x2d0), 1);
+            cze((CWnd*) (((IntPtr) a) + 0x350), 1);
+            cze((CWnd*) (((IntPtr) a) + 0x3d0), 1);
+            cze((CWnd*) (((IntPtr) a) + 0x450), 1);
+            cze((CWnd*) (((IntPtr) a) + 0xcd0), 1);
             if (num2 == 0)
             {
                 cze((CWnd*) (((IntPtr) a) + 0x2d0), 0);
@@ -864,7 +864,7 @@ internal partial class Module1
             // The control 0xcd0 depends on ckn returning a positive value, not on the selection.
             if (ckn(a) > 0)
             {
-                cze((CWnd*) (((IntPtr) a) + 0xcd0), (int) 1);
+                cze((CWnd*) (((IntPtr) a) + 0xcd0), 1);
             }
             else
             {
@@ -878,9 +878,9 @@ internal partial class Module1
         ckz(a, 0);
     }
 
-    internal static unsafe void clg(CPropPageForm* a, tagNMHDR* pNMHDR, int* pResult)
+    internal static unsafe void OnFormListItemChanged(CPropPageForm* a, tagNMHDR* pNMHDR, int* pResult)
     {
-        ckm(a);
+        UpdateFormButtons(a);
         *pResult = 0;
     }
 
@@ -952,8 +952,8 @@ internal partial class Module1
     {
         SendMessageW(*((void**) (((IntPtr) a) + 0x6f0)), 0xf1, 0, 0);
         SendMessageW(*((void**) (((IntPtr) a) + 0x770)), 0xf1, 1, 0);
-        cze((CWnd*) (((IntPtr) a) + 0x7d0), (int) 1);
-        cze((CWnd*) (((IntPtr) a) + 0x850), (int) 1);
+        cze((CWnd*) (((IntPtr) a) + 0x7d0), 1);
+        cze((CWnd*) (((IntPtr) a) + 0x850), 1);
         RedrawWindow(*((void**) (((IntPtr) a) + 0x170)), null, null, 0x105);
     }
 
@@ -976,8 +976,8 @@ internal partial class Module1
     {
         daz((CWnd*) a, 1);
         SendMessageW(*((void**) (((IntPtr) a) + 0x970)), 0xf1, 1, 0);
-        cze((CWnd*) (((IntPtr) a) + 0x9d0), (int) 1);
-        cze((CWnd*) (((IntPtr) a) + 0xa50), (int) 1);
+        cze((CWnd*) (((IntPtr) a) + 0x9d0), 1);
+        cze((CWnd*) (((IntPtr) a) + 0xa50), 1);
         SendMessageW(*((void**) (((IntPtr) a) + 0xaf0)), 0xf1, 0, 0);
         SendMessageW(*((void**) (((IntPtr) a) + 0xb70)), 0xf1, 0, 0);
     }
@@ -988,7 +988,7 @@ internal partial class Module1
         SendMessageW(*((void**) (((IntPtr) a) + 0x970)), 0xf1, 0, 0);
         cze((CWnd*) (((IntPtr) a) + 0x9d0), 0);
         cze((CWnd*) (((IntPtr) a) + 0xa50), 0);
-        SendMessageW(*((void**) (((IntPtr) a) + 0xaf0)), 0xf1, (uint) 1, 0);
+        SendMessageW(*((void**) (((IntPtr) a) + 0xaf0)), 0xf1, 1, 0);
         SendMessageW(*((void**) (((IntPtr) a) + 0xb70)), 0xf1, 0, 0);
     }
 
