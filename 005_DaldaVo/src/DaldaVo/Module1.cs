@@ -8,7 +8,7 @@ namespace DaldaVo
         /// </summary>
         internal unsafe static int StringCbCopyW(ushort* pszDest, uint cbDest, ushort* pszSrc)
         {
-            uint cchDest = ((uint)(cbDest)) / 2;
+            uint cchDest = cbDest / 2;
             int ret = 0;
             // 0 characters or more than 2147483647 characters is E_INVALIDARG (0x80070057).
             if ((cchDest == 0 || cchDest > 2147483647))
@@ -53,7 +53,7 @@ namespace DaldaVo
             {
                 local = -2147024809;
             }
-            if ((pcchLength != ((uint*)(0))))
+            if ((pcchLength != null))
             {
                 if ((local >= 0))
                 {
@@ -107,7 +107,7 @@ namespace DaldaVo
                 {
                     hr = -2147024809;
                 }
-                if ((pcchDestLength != ((uint*)(0))))
+                if ((pcchDestLength != null))
                 {
                     if ((hr >= 0))
                     {
@@ -156,7 +156,7 @@ namespace DaldaVo
                 p_error = -2147024774;
             }
             *((short*)(pszDest)) = 0;
-            if ((pcchNewDestLength != ((uint*)(0))))
+            if ((pcchNewDestLength != null))
             {
                 *(pcchNewDestLength) = cchNewDestLength;
             }
@@ -332,7 +332,7 @@ namespace DaldaVo
             uint local2 = ((uint)(*((int*)(bstr))));
             if ((local2 == 0))
             {
-                return ((ushort*)(0));
+                return null;
             }
             ushort* local;
             if ((local2 != 0))
@@ -352,7 +352,7 @@ namespace DaldaVo
         /// </summary>
         internal unsafe static ATL.CComBSTR* ComBstrAssign(ATL.CComBSTR* bstr, ushort* pSrc)
         {
-            if ((pSrc == ((ushort*)(0))))
+            if ((pSrc == null))
             {
                 *((int*)(bstr)) = 0;
             }
@@ -517,7 +517,7 @@ namespace DaldaVo
                 p_error = -2147024774;
             }
             *((short*)(pszDest)) = 0;
-            if ((pcchNewDestLength != ((uint*)(0))))
+            if ((pcchNewDestLength != null))
             {
                 *(pcchNewDestLength) = cchNewDestLength;
             }
@@ -590,7 +590,7 @@ namespace DaldaVo
             {
                 p_error = -2147024809;
             }
-            if ((pcchLength != ((uint*)(0))))
+            if ((pcchLength != null))
             {
                 if ((p_error >= 0))
                 {
@@ -636,7 +636,7 @@ namespace DaldaVo
                 {
                     hr = -2147024809;
                 }
-                if ((pcchDestLength != ((uint*)(0))))
+                if ((pcchDestLength != null))
                 {
                     if ((hr >= 0))
                     {
@@ -677,7 +677,7 @@ namespace DaldaVo
                 p_error = -2147024774;
             }
             *((short*)(pszDest)) = 0;
-            if ((pcchNewDestLength != ((uint*)(0))))
+            if ((pcchNewDestLength != null))
             {
                 *(pcchNewDestLength) = cchNewDestLength;
             }
@@ -1030,7 +1030,7 @@ namespace DaldaVo
                 } while ((*(head) != 0));
             }
             uint maximum = ((uint)((head - serchstring)));
-            if ((wcsstr(serchstring, checkstring) != ((ushort*)(0))))
+            if ((wcsstr(serchstring, checkstring) != null))
             {
                 ushort* local = wcsstr(serchstring, checkstring);
                 ushort* tail = local;
@@ -1226,7 +1226,7 @@ namespace DaldaVo
                 p_error = -2147024774;
             }
             *((short*)(pszDest)) = 0;
-            if ((pcchNewDestLength != ((uint*)(0))))
+            if ((pcchNewDestLength != null))
             {
                 *(pcchNewDestLength) = cchNewDestLength;
             }
